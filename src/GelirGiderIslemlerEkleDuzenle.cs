@@ -1,0 +1,614 @@
+using DevExpress.DataAccess.ConnectionParameters;
+using DevExpress.XtraEditors;
+using DevExpress.XtraRichEdit.Commands;
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace EvneFen
+{
+    public partial class GelirGiderIslemlerEkleDuzenle : DevExpress.XtraEditors.XtraForm
+    {
+        int GelirGiderId = 0;
+        int GelirGiderIslemId = 0;
+
+        int cbTipId = 0;
+
+        public GelirGiderIslemlerEkleDuzenle(int gelenGelirGiderId, int cbGelenTipId = 0, int gelenGelirGiderIslemId = 0)
+        {
+            InitializeComponent();
+
+            GelirGiderId = gelenGelirGiderId;
+            GelirGiderIslemId = gelenGelirGiderIslemId;
+            cbTipId = cbGelenTipId;
+        }
+
+
+        private void btnKaydet_Click(object sender, EventArgs e)
+        {
+           DateTime tarih = Convert.ToDateTime(dtpTarih.Text);
+           string dtTarih = GenelServis.tarihFormatla(tarih);
+           
+
+            double islemtutari = 0;
+
+
+
+            islemtutari = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
+
+
+            GenelServis.enGB();
+            
+            string applicationSQLquery = $@"INSERT INTO `gelirgider_isl` (
+                                                  `gelirgider_isl_gelirgider_id`,
+                                                  `gelirgider_isl_tip`,
+                                                  `gelirgider_isl_odemesekli`,
+                                                  `gelirgider_isl_durumu`,
+                                                  `gelirgider_isl_tutar`,
+                                                  `gelirgider_isl_tarih`,
+                                                  `gelirgider_isl_aciklama`,
+                                                  `gelirgider_isl_evrakno`,
+                                                  `gelirgider_isl_subeAdi`,
+                                                  `gelirgider_isl_kullanici_id`
+                                                )
+                                                VALUES
+                                                  (
+                                                    '{GelirGiderId}',
+                                                    '{cbTip.Text}',
+                                                    '{cbOdemeSekli.Text}',
+                                                    '{cbOdemeDurum.Text}',
+                                                    '{islemtutari}',
+                                                    '{dtTarih}',
+                                                    '{txtAciklama.Text.Replace("'", "''")}',
+                                                    '{txtEvrakNo.Text}',
+                                                           '{GenelServis.KullaniciSubeAdi}',
+                                                            {GenelServis.KullaniciIdLogin}
+                                                  );
+                                                ";
+             int gelenislemid = Convert.ToInt32(GenelServis.calistir(applicationSQLquery));
+            GenelServis.trTR();
+
+            if (cbOdemeDurum.Text=="Ödendi")
+            {
+                if (chkKasaIsle.Checked == true)
+                {
+                    int isl_cvp_sonuc = 0;
+
+                    if (cbOdemeSekli.Text == "Nakit")
+                    {
+                        GenelServis.enGB();
+                        string sorguislcvp = $@"INSERT INTO `kasa_isl` (
+                                                          `kasa_isl_kasa_id`,
+                                                          `kasa_isl_tarih`,
+                                                          `kasa_isl_odemesekli`,
+                                                          `kasa_isl_tip`,
+                                                          `kasa_isl_tutar`,
+                                                          `kasa_isl_aciklama`,
+                                                          `kasa_isl_evrakno`,
+                                                          `kasa_isl_subeAdi`,
+                                                          `kasa_isl_kullanici_id`,
+                                                          `kasa_isl_gelirgider_isl_id`
+                                                        )
+                                                        VALUES
+                                                          (
+                                                            '{cbBankaKasa.SelectedValue}',
+                                                            '{dtTarih}',
+                                                            'Nakit',
+                                                            '{cbTip.Text}',
+                                                           '{islemtutari}',
+                                                             '{txtAciklama.Text.Replace("'", "''")}',
+                                                               '{txtEvrakNo.Text}',
+                                                           '{GenelServis.KullaniciSubeAdi}',
+                                                            {GenelServis.KullaniciIdLogin},
+                                                            '{gelenislemid}'
+                                                          );";
+
+
+
+                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                        GenelServis.trTR();
+
+                        GenelServis.enGB();
+                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc} where gelirgider_isl_id = {gelenislemid}";
+                        GenelServis.calistir(supdateislem2);
+                        GenelServis.trTR();
+                    }
+                    else if (cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı")
+                    {
+                        GenelServis.enGB();
+                        string sorguislcvp = $@"INSERT INTO `banka_isl` (
+                                                          `banka_isl_banka_id`,
+                                                          `banka_isl_tarih`,
+                                                          `banka_isl_odemesekli`,
+                                                          `banka_isl_tip`,
+                                                          `banka_isl_tutar`,
+                                                          `banka_isl_aciklama`,
+                                                          `banka_isl_evrakno`,
+                                                          `banka_isl_subeAdi`,
+                                                          `banka_isl_kullanici_id`,
+                                                          `banka_isl_gelirgider_isl_id`
+                                                        )
+                                                        VALUES
+                                                          (
+                                                            '{cbBankaKasa.SelectedValue}',
+                                                            '{dtTarih}',
+                                                            '{cbOdemeSekli.Text}',
+                                                            '{cbTip.Text}',
+                                                           '{islemtutari}',
+                                                             '{txtAciklama.Text.Replace("'", "''")}',
+                                                               '{txtEvrakNo.Text}',
+                                                           '{GenelServis.KullaniciSubeAdi}',
+                                                            {GenelServis.KullaniciIdLogin},
+                                                              '{gelenislemid}'
+                                                          );";
+
+                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                        GenelServis.trTR();
+
+                        GenelServis.enGB();
+                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc} where gelirgider_isl_id = {gelenislemid}";
+
+                        GenelServis.calistir(supdateislem2);
+                        GenelServis.trTR();
+                    }
+                }
+            }
+
+            if (Application.OpenForms["GelirGider"] != null)
+                ((GelirGider)Application.OpenForms["GelirGider"]).gelirgiderislemgetir();
+
+            if (Application.OpenForms["Bankalar"] != null)
+                ((Bankalar)Application.OpenForms["Bankalar"]).bankaislemgetir();
+            if (Application.OpenForms["Kasalar"] != null)
+                ((Kasalar)Application.OpenForms["Kasalar"]).kasaislemgetir();
+            if (Application.OpenForms["Form1"] != null)
+            {
+                Form1 yeniform = (Form1)Application.OpenForms["Form1"];
+                yeniform.sonucgetirkasahepsi();
+            }
+
+            this.Close();
+        }
+
+        int gelirgider_isl_banka_isl_id = 0;
+        int gelirgider_isl_kasa_isl_id = 0;
+        string secimdurum = "";
+        string secimodemesekli = "";
+
+        private void btnGuncelle_Click(object sender, EventArgs e)
+        {
+            DateTime tarih = Convert.ToDateTime(dtpTarih.Text);
+            string dtTarih = GenelServis.tarihFormatla(tarih);
+
+            double islemtutari = 0;
+
+
+
+            islemtutari = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
+
+            GenelServis.enGB();
+            string gelen_islsupdate = $@"update `gelirgider_isl` set
+                                                  `gelirgider_isl_tip`='{cbTip.Text}',
+                                                  `gelirgider_isl_odemesekli`='{cbOdemeSekli.Text}',
+                                                  `gelirgider_isl_durumu`='{cbOdemeDurum.Text}',
+                                                  `gelirgider_isl_tutar`='{islemtutari}',
+                                                  `gelirgider_isl_tarih`='{dtTarih}',
+                                                  `gelirgider_isl_aciklama`='{txtAciklama.Text.Replace("'", "''")}',
+                                                  `gelirgider_isl_evrakno`='{txtEvrakNo.Text}',
+                                                  `gelirgider_isl_subeAdi`='{GenelServis.KullaniciSubeAdi}',
+                                                  `gelirgider_isl_kullanici_id`={GenelServis.KullaniciIdLogin} where gelirgider_isl_id={GelirGiderIslemId}";
+
+            GenelServis.calistir(gelen_islsupdate);
+            GenelServis.trTR();
+
+            if (secimdurum == cbOdemeDurum.Text)
+            {
+                if (cbOdemeDurum.Text=="Ödendi")
+                {
+                    if (chkKasaIsle.Checked == true)
+                    {
+                        int isl_cvp_sonuc = 0;
+                        if (cbOdemeSekli.Text == secimodemesekli)
+                        {//ödeme şekli güncellenmemiş tutar veya açıklama güncellemiş olabilir
+                            if (cbOdemeSekli.Text == "Nakit")
+                            {
+                                GenelServis.enGB();
+                                string sorguislcvp = $@"update `kasa_isl` set
+                                                          `kasa_isl_kasa_id`= '{cbBankaKasa.SelectedValue}',
+                                                          `kasa_isl_tarih`='{dtTarih}',
+                                                          `kasa_isl_odemesekli`='Nakit',
+                                                          `kasa_isl_tip`='{cbTip.Text}',
+                                                          `kasa_isl_tutar`='{islemtutari}',
+                                                          `kasa_isl_aciklama`= '{txtAciklama.Text.Replace("'", "''")}',
+                                                          `kasa_isl_evrakno`= '{txtEvrakNo.Text}',
+                                                          `kasa_isl_subeAdi`='{GenelServis.KullaniciSubeAdi}',
+                                                          `kasa_isl_kullanici_id`={GenelServis.KullaniciIdLogin}  where
+                                                          `kasa_isl_gelirgider_isl_id`= '{GelirGiderIslemId}'";//islemin kendi id si
+                                GenelServis.calistir(sorguislcvp);
+                                GenelServis.trTR();
+                            }
+                            else if (cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı")
+                            {
+                                GenelServis.enGB();
+                                string sorguislcvp = $@"update `banka_isl` set
+                                                          `banka_isl_banka_id`='{cbBankaKasa.SelectedValue}',
+                                                          `banka_isl_tarih`='{dtTarih}',
+                                                          `banka_isl_odemesekli`='{cbOdemeSekli.Text}',
+                                                          `banka_isl_tip`='{cbTip.Text}',
+                                                          `banka_isl_tutar`='{islemtutari}',
+                                                          `banka_isl_aciklama`= '{txtAciklama.Text.Replace("'", "''")}',
+                                                          `banka_isl_evrakno`='{txtEvrakNo.Text}',
+                                                          `banka_isl_subeAdi`='{GenelServis.KullaniciSubeAdi}',
+                                                          `banka_isl_kullanici_id`= {GenelServis.KullaniciIdLogin} where
+                                                          `banka_isl_gelirgider_isl_id` = '{GelirGiderIslemId}'";//islemin kendi id si
+                                GenelServis.calistir(sorguislcvp);
+                                GenelServis.trTR();
+                            }
+                        }
+                        else
+                        {// önceki seçimle farklı seçim yapılmış,oluhan duruma göre iki ihtimal var.değiştirilmiş olan modesekline kaydediyor
+                            if (cbOdemeSekli.Text == "Nakit")
+                            {    //kasa ödeme şekli nakit olana kaydediyor
+                                if (gelirgider_isl_banka_isl_id != 0)
+                                {
+                                    GenelServis.calistir("delete from banka_isl where banka_isl_id=" + gelirgider_isl_banka_isl_id);
+
+                                }
+
+
+                                GenelServis.enGB();
+                                string sorguislcvp = $@"INSERT INTO `kasa_isl` (
+                                                          `kasa_isl_kasa_id`,
+                                                          `kasa_isl_tarih`,
+                                                          `kasa_isl_odemesekli`,
+                                                          `kasa_isl_tip`,
+                                                          `kasa_isl_tutar`,
+                                                          `kasa_isl_aciklama`,
+                                                          `kasa_isl_evrakno`,
+                                                          `kasa_isl_subeAdi`,
+                                                          `kasa_isl_kullanici_id`,
+                                                          `kasa_isl_gelirgider_isl_id`
+                                                        )
+                                                        VALUES
+                                                          (
+                                                            '{cbBankaKasa.SelectedValue}',
+                                                            '{dtTarih}',
+                                                            'Nakit',
+                                                            '{cbTip.Text}',
+                                                           '{islemtutari}',
+                                                             '{txtAciklama.Text.Replace("'", "''")}',
+                                                               '{txtEvrakNo.Text}',
+                                                           '{GenelServis.KullaniciSubeAdi}',
+                                                            {GenelServis.KullaniciIdLogin},
+                                                            '{GelirGiderIslemId}'
+                                                          );";
+
+
+                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                                GenelServis.trTR();
+
+                                GenelServis.enGB();
+                                string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc},gelirgider_isl_banka_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+
+                                GenelServis.calistir(supdateislem2);
+                                GenelServis.trTR();
+                            }
+                            else if (cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı")
+                            {
+                                if (gelirgider_isl_kasa_isl_id != 0)
+                                {
+                                    GenelServis.calistir("delete from kasa_isl where kasa_isl_id=" + gelirgider_isl_kasa_isl_id);
+                                }
+                                GenelServis.enGB();
+                                string sorguislcvp = $@"INSERT INTO `banka_isl` (
+                                                          `banka_isl_banka_id`,
+                                                          `banka_isl_tarih`,
+                                                          `banka_isl_odemesekli`,
+                                                          `banka_isl_tip`,
+                                                          `banka_isl_tutar`,
+                                                          `banka_isl_aciklama`,
+                                                          `banka_isl_evrakno`,
+                                                          `banka_isl_subeAdi`,
+                                                          `banka_isl_kullanici_id`,
+                                                          `banka_isl_gelirgider_isl_id`
+                                                        )
+                                                        VALUES
+                                                          (
+                                                            '{cbBankaKasa.SelectedValue}',
+                                                            '{dtTarih}',
+                                                            '{cbOdemeSekli.Text}',
+                                                            '{cbTip.Text}',
+                                                           '{islemtutari}',
+                                                             '{txtAciklama.Text.Replace("'", "''")}',
+                                                               '{txtEvrakNo.Text}',
+                                                           '{GenelServis.KullaniciSubeAdi}',
+                                                            {GenelServis.KullaniciIdLogin},
+                                                              '{GelirGiderIslemId}'
+                                                          );";
+
+                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                                GenelServis.trTR();
+                                GenelServis.enGB();
+                                string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc},gelirgider_isl_kasa_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+
+                                GenelServis.calistir(supdateislem2);
+                                GenelServis.trTR();
+                            }
+                        }
+                    }
+                }
+                else
+                {
+                    if (gelirgider_isl_banka_isl_id != 0)
+                    {
+
+                        GenelServis.calistir("delete from banka_isl where banka_isl_id=" + gelirgider_isl_banka_isl_id);
+                        GenelServis.enGB();
+                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
+
+                        GenelServis.calistir(supdateislem2);
+                        GenelServis.trTR();
+                    }
+                    if (gelirgider_isl_kasa_isl_id != 0)
+                    {
+                        GenelServis.calistir("delete from kasa_isl where kasa_isl_id=" + gelirgider_isl_kasa_isl_id);
+                        GenelServis.enGB();
+                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
+
+                        GenelServis.calistir(supdateislem2);
+                        GenelServis.trTR();
+                    }
+                }
+            }
+            else
+            {//önceki ödeme durumu ödendi değilken ödendi seçilmiş olabilir.
+
+                if (cbOdemeDurum.Text == "Ödendi")
+                {
+                    if (chkKasaIsle.Checked == true)
+                    {
+                        int isl_cvp_sonuc = 0;
+                        if (cbOdemeSekli.Text == "Nakit")
+                        {
+                            GenelServis.enGB();
+                            string sorguislcvp = $@"INSERT INTO `kasa_isl` (
+                                                          `kasa_isl_kasa_id`,
+                                                          `kasa_isl_tarih`,
+                                                          `kasa_isl_odemesekli`,
+                                                          `kasa_isl_tip`,
+                                                          `kasa_isl_tutar`,
+                                                          `kasa_isl_aciklama`,
+                                                          `kasa_isl_evrakno`,
+                                                          `kasa_isl_subeAdi`,
+                                                          `kasa_isl_kullanici_id`,
+                                                          `kasa_isl_gelirgider_isl_id`
+                                                        )
+                                                        VALUES
+                                                          (
+                                                            '{cbBankaKasa.SelectedValue}',
+                                                            '{dtTarih}',
+                                                            'Nakit',
+                                                            '{cbTip.Text}',
+                                                           '{islemtutari}',
+                                                             '{txtAciklama.Text.Replace("'", "''")}',
+                                                               '{txtEvrakNo.Text}',
+                                                           '{GenelServis.KullaniciSubeAdi}',
+                                                            {GenelServis.KullaniciIdLogin},
+                                                            '{GelirGiderIslemId}'
+                                                          );";
+
+                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                            GenelServis.trTR();
+
+                            GenelServis.enGB();
+                            string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc},gelirgider_isl_banka_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+
+                            GenelServis.calistir(supdateislem2);
+                            GenelServis.trTR();
+                        }
+                        else if (cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı")
+                        {
+                            GenelServis.enGB();
+                            string sorguislcvp = $@"INSERT INTO `banka_isl` (
+                                                          `banka_isl_banka_id`,
+                                                          `banka_isl_tarih`,
+                                                          `banka_isl_odemesekli`,
+                                                          `banka_isl_tip`,
+                                                          `banka_isl_tutar`,
+                                                          `banka_isl_aciklama`,
+                                                          `banka_isl_evrakno`,
+                                                          `banka_isl_subeAdi`,
+                                                          `banka_isl_kullanici_id`,
+                                                          `banka_isl_gelirgider_isl_id`
+                                                        )
+                                                        VALUES
+                                                          (
+                                                            '{cbBankaKasa.SelectedValue}',
+                                                            '{dtTarih}',
+                                                            '{cbOdemeSekli.Text}',
+                                                            '{cbTip.Text}',
+                                                           '{islemtutari}',
+                                                             '{txtAciklama.Text.Replace("'", "''")}',
+                                                               '{txtEvrakNo.Text}',
+                                                           '{GenelServis.KullaniciSubeAdi}',
+                                                            {GenelServis.KullaniciIdLogin},
+                                                              '{GelirGiderIslemId}'
+                                                          );";
+
+                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                            GenelServis.trTR();
+
+                            GenelServis.enGB();
+                            string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc},gelirgider_isl_kasa_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+
+                            GenelServis.calistir(supdateislem2);
+                            GenelServis.trTR();
+                        }
+                    }
+                }
+                else
+                {
+                    if (gelirgider_isl_banka_isl_id != 0)
+                    {
+
+                        GenelServis.calistir("delete from banka_isl where banka_isl_id=" + gelirgider_isl_banka_isl_id);
+                        GenelServis.enGB();
+                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
+
+                        GenelServis.calistir(supdateislem2);
+                        GenelServis.trTR();
+                    }
+                    if (gelirgider_isl_kasa_isl_id != 0)
+                    {
+                        GenelServis.calistir("delete from kasa_isl where kasa_isl_id=" + gelirgider_isl_kasa_isl_id);
+                        GenelServis.enGB();
+                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
+
+                        GenelServis.calistir(supdateislem2);
+                        GenelServis.trTR();
+                    }
+                }
+            }
+
+
+
+
+            if (Application.OpenForms["GelirGider"] != null)
+                ((GelirGider)Application.OpenForms["GelirGider"]).gelirgiderislemgetir();
+
+            if (Application.OpenForms["Bankalar"] != null)
+                ((Bankalar)Application.OpenForms["Bankalar"]).bankaislemgetir();
+            if (Application.OpenForms["Kasalar"] != null)
+                ((Kasalar)Application.OpenForms["Kasalar"]).kasaislemgetir();
+            if (Application.OpenForms["Form1"] != null)
+            {
+                Form1 yeniform = (Form1)Application.OpenForms["Form1"];
+                yeniform.sonucgetirkasahepsi();
+            }
+
+
+            this.Close();
+        }
+
+        private void GelirGiderIslemlerEkleDuzenle_Load(object sender, EventArgs e)
+        {
+
+
+            cbTip.SelectedIndex = cbTipId;
+            cbOdemeDurum.SelectedIndex = 1;
+            dtpTarih.Text = DateTime.Now.ToShortDateString();
+
+
+
+            cbOdemeSekli.SelectedIndex = 0;
+
+
+            if (GelirGiderIslemId == 0)
+            {
+                btnKaydet.Visible = true;
+                btnGuncelle.Visible = false;
+            }
+            else
+            {
+                btnKaydet.Visible = false;
+                btnGuncelle.Visible = true;
+
+                DataTable veri = GenelServis.goster("SELECT * FROM gelirgider_isl  where gelirgider_isl_id=" + GelirGiderIslemId).Tables[0];
+
+                if (veri.Rows.Count > 0)
+                {
+                    gelirgider_isl_banka_isl_id = Convert.ToInt32(veri.Rows[0]["gelirgider_isl_banka_isl_id"].ToString() == "" ? "0" : veri.Rows[0]["gelirgider_isl_banka_isl_id"].ToString());
+                    gelirgider_isl_kasa_isl_id = Convert.ToInt32(veri.Rows[0]["gelirgider_isl_kasa_isl_id"].ToString() == "" ? "0" : veri.Rows[0]["gelirgider_isl_kasa_isl_id"].ToString());
+
+                    txtAciklama.Text = veri.Rows[0]["gelirgider_isl_aciklama"].ToString();
+                    txtEvrakNo.Text = veri.Rows[0]["gelirgider_isl_evrakno"].ToString();
+                    txtIslemTutari.Text = veri.Rows[0]["gelirgider_isl_tutar"].ToString();
+                    cbTip.Text = veri.Rows[0]["gelirgider_isl_tip"].ToString();
+                    dtpTarih.Text = veri.Rows[0]["gelirgider_isl_tarih"].ToString();
+                    cbOdemeSekli.Text = veri.Rows[0]["gelirgider_isl_odemesekli"].ToString();
+                    cbOdemeDurum.Text = veri.Rows[0]["gelirgider_isl_durumu"].ToString();
+                    secimodemesekli = veri.Rows[0]["gelirgider_isl_odemesekli"].ToString();
+                    secimdurum = veri.Rows[0]["gelirgider_isl_durumu"].ToString();
+
+                    if (gelirgider_isl_banka_isl_id != 0)
+                    {
+                        DataTable bankaad = GenelServis.goster("SELECT banka_ad FROM banka WHERE banka_id=(SELECT banka_isl_banka_id FROM banka_isl WHERE banka_isl_id= " + gelirgider_isl_banka_isl_id + ")").Tables[0];
+                        if (bankaad.Rows.Count > 0)
+                        {
+                            cbBankaKasa.Text = bankaad.Rows[0]["banka_ad"].ToString();
+                        }
+                        chkKasaIsle.Checked = true;
+                    }
+                    if (gelirgider_isl_kasa_isl_id != 0)
+                    {
+                        DataTable kasaad = GenelServis.goster("SELECT kasa_ad FROM kasa WHERE kasa_id=(SELECT kasa_isl_kasa_id FROM kasa_isl WHERE kasa_isl_id= " + gelirgider_isl_kasa_isl_id + ")").Tables[0];
+                        if (kasaad.Rows.Count > 0)
+                        {
+                            cbBankaKasa.Text = kasaad.Rows[0]["kasa_ad"].ToString();
+                        }
+                        chkKasaIsle.Checked = true;
+                    }
+                }
+            }
+
+
+        }
+
+        void kasadoldur()
+        {
+            DataSet ds = new DataSet();
+            ds = GenelServis.goster("select kasa_id,kasa_ad from kasa where kasa_SubeAdi like '" + GenelServis.KullaniciSubeAdi + "'", false);
+            cbBankaKasa.DataSource = ds.Tables["tablo"];
+            cbBankaKasa.DisplayMember = "kasa_ad";
+            cbBankaKasa.ValueMember = "kasa_id";
+            cbBankaKasa.SelectedIndex = 0;
+            cbBankaKasa.Visible = true;
+            lblKasaBanka.Visible = true;
+            lblKasaBanka.Text = "Kasa";
+        }
+        void bankadoldur()
+        {
+            DataSet ds = new DataSet();
+            ds = GenelServis.goster("select banka_id,banka_ad from banka where banka_SubeAdi like '" + GenelServis.KullaniciSubeAdi + "'", false);
+            cbBankaKasa.DataSource = ds.Tables["tablo"];
+            cbBankaKasa.DisplayMember = "banka_ad";
+            cbBankaKasa.ValueMember = "banka_id";
+            cbBankaKasa.SelectedIndex = 0;
+            cbBankaKasa.Visible = true;
+            lblKasaBanka.Visible = true;
+            lblKasaBanka.Text = "Banka";
+        }
+
+        private void cbOdemeSekli_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cbOdemeSekli.Text == "Nakit")
+            {
+                kasadoldur();
+            }
+            else if (cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı")
+            {
+                bankadoldur();
+            }
+            else
+            {
+                cbBankaKasa.Visible = false;
+                lblKasaBanka.Visible = false;
+            }
+        }
+
+        private void txtIslemTutari_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (txtIslemTutari.Text.Contains(","))
+            {
+                if (!Char.IsNumber(e.KeyChar) && !(e.KeyChar == 08))
+                    e.Handled = true;
+            }
+            else
+            {
+                if (!Char.IsNumber(e.KeyChar) && (e.KeyChar != ',') && !(e.KeyChar == 08))
+                    e.Handled = true;
+            }
+        }
+    }
+}
