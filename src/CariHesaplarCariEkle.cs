@@ -1,6 +1,5 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using DevExpress.XtraTab.ViewInfo;
 using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;

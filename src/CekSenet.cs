@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System;
 using System.ComponentModel;
 using System.Data;

@@ -2,7 +2,6 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.DataAccess.Excel;
-using DevExpress.DataAccess.Sql;
 using DevExpress.XtraEditors;
 
 namespace EvneFen

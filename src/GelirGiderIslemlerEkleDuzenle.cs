@@ -1,6 +1,4 @@
-using DevExpress.DataAccess.ConnectionParameters;
 using DevExpress.XtraEditors;
-using DevExpress.XtraRichEdit.Commands;
 using System;
 using System.Data;
 using System.Linq;

@@ -4,7 +4,6 @@ using System.Threading;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using Microsoft.Win32;
-using DevExpress.XtraBars.Docking2010.Customization;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.IO;

@@ -7,14 +7,9 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.Printing.ExportHelpers;
-using DevExpress.Printing;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Locations;
-using DevExpress.XtraGrid.Menu;
 using System.Net.Http.Headers;
 using System.Net.Mail;
 using System.Xml.XPath;
@@ -23,7 +18,6 @@ using DevExpress.XtraTab;
 using System.Security.Policy;
 using System.Security.Cryptography.X509Certificates;
 using System.Net.NetworkInformation;
-using DevExpress.XtraSplashScreen;
 
 namespace EvneFen
 {
