@@ -73,6 +73,23 @@ namespace EvneFen.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Runs an action that opens a modal form of type T; yap works on the form once it
+        /// is shown (and should close it).</summary>
+        public static void Diyalog<T>(Action<T> yap, Action eylem) where T : Form
+        {
+            var zamanlayici = new Timer { Interval = 50 };
+            zamanlayici.Tick += (s, e) =>
+            {
+                T form = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal && f.Visible);
+                if (form == null) return;
+                zamanlayici.Stop();
+                yap(form);
+            };
+            zamanlayici.Start();
+            try { eylem(); }
+            finally { zamanlayici.Stop(); zamanlayici.Dispose(); }
+        }
+
         /// <summary>Runs an action, answering each message box it shows with its default button;
         /// gives the boxes' titles and texts.</summary>
         public static List<string> Mesajlar(Action eylem)

@@ -1,0 +1,63 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using MySql.Data.MySqlClient;
+
+namespace EvneFen
+{
+    /// <summary>
+    /// The invoice addresses of one account: lists them, adds one, and Seç links the focused one
+    /// to the account (cari_kart.cari_faturaadres_id) and returns it in secilenfatura_id.
+    /// </summary>
+    public partial class CariHesaplarFaturaAdres : XtraForm
+    {
+        int cariId;
+        public int secilenfatura_id = 0;
+
+        public CariHesaplarFaturaAdres(int gcariId, string cagiran)
+        {
+            InitializeComponent();
+            cariId = gcariId;
+            this.Text = cagiran + " - Fatura Adresleri";
+        }
+
+        private void CariHesaplarFaturaAdres_Load(object sender, EventArgs e)
+        {
+            faturaadresgetir();
+        }
+
+        void faturaadresgetir()
+        {
+            gridControl1.DataSource = GenelServis.goster("select cari_faturaadres_id, cari_faturaadres_adres, cari_faturaadres_vdaire, cari_faturaadres_vno from cari_faturaadres where cari_faturaadres_cari_id=@cari order by cari_faturaadres_id desc",
+                new MySqlParameter("@cari", cariId)).Tables[0];
+            gridView1.Columns["cari_faturaadres_id"].Visible = false;
+            gridView1.Columns["cari_faturaadres_adres"].Caption = "Adres";
+            gridView1.Columns["cari_faturaadres_vdaire"].Caption = "Vergi Dairesi";
+            gridView1.Columns["cari_faturaadres_vno"].Caption = "Vergi No";
+        }
+
+        private void btnEkle_Click(object sender, EventArgs e)
+        {
+            if (txtAdres.Text.Trim() == "")
+            {
+                GenelServis.mesajBilgi("Adres", "Adres giriniz.", "ok");
+                return;
+            }
+            GenelServis.calistir("insert into cari_faturaadres (cari_faturaadres_cari_id, cari_faturaadres_adres, cari_faturaadres_vdaire, cari_faturaadres_vno) values (@cari, @adres, @vdaire, @vno)",
+                new MySqlParameter("@cari", cariId), new MySqlParameter("@adres", txtAdres.Text.Trim()),
+                new MySqlParameter("@vdaire", txtVergiDairesi.Text.Trim()), new MySqlParameter("@vno", txtVergiNo.Text.Trim()));
+            txtAdres.Text = txtVergiDairesi.Text = txtVergiNo.Text = "";
+            faturaadresgetir();
+        }
+
+        private void btnSec_Click(object sender, EventArgs e)
+        {
+            if (gridView1.FocusedRowHandle < 0) return;
+            secilenfatura_id = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "cari_faturaadres_id"));
+            GenelServis.calistir("update cari_kart set cari_faturaadres_id=@adres where cari_id=@cari",
+                new MySqlParameter("@adres", secilenfatura_id), new MySqlParameter("@cari", cariId));
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,60 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using MySql.Data.MySqlClient;
+
+namespace EvneFen
+{
+    /// <summary>
+    /// The shipping addresses of one account: lists them, adds one, and Seç links the focused one
+    /// to the account (cari_kart.cari_sevkadresi_id) and returns it in secilensevkadres_id.
+    /// </summary>
+    public partial class CariHesaplarSevkAdres : XtraForm
+    {
+        int cariId;
+        public int secilensevkadres_id = 0;
+
+        public CariHesaplarSevkAdres(int gcariId, string cagiran)
+        {
+            InitializeComponent();
+            cariId = gcariId;
+            this.Text = cagiran + " - Sevk Adresleri";
+        }
+
+        private void CariHesaplarSevkAdres_Load(object sender, EventArgs e)
+        {
+            sevkadresgetir();
+        }
+
+        void sevkadresgetir()
+        {
+            gridControl1.DataSource = GenelServis.goster("select cari_sevkadres_id, cari_sevkadres_adres from cari_sevkadres where cari_sevkadres_cari_id=@cari order by cari_sevkadres_id desc",
+                new MySqlParameter("@cari", cariId)).Tables[0];
+            gridView1.Columns["cari_sevkadres_id"].Visible = false;
+            gridView1.Columns["cari_sevkadres_adres"].Caption = "Adres";
+        }
+
+        private void btnEkle_Click(object sender, EventArgs e)
+        {
+            if (txtAdres.Text.Trim() == "")
+            {
+                GenelServis.mesajBilgi("Adres", "Adres giriniz.", "ok");
+                return;
+            }
+            GenelServis.calistir("insert into cari_sevkadres (cari_sevkadres_cari_id, cari_sevkadres_adres) values (@cari, @adres)",
+                new MySqlParameter("@cari", cariId), new MySqlParameter("@adres", txtAdres.Text.Trim()));
+            txtAdres.Text = "";
+            sevkadresgetir();
+        }
+
+        private void btnSec_Click(object sender, EventArgs e)
+        {
+            if (gridView1.FocusedRowHandle < 0) return;
+            secilensevkadres_id = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "cari_sevkadres_id"));
+            GenelServis.calistir("update cari_kart set cari_sevkadresi_id=@adres where cari_id=@cari",
+                new MySqlParameter("@adres", secilensevkadres_id), new MySqlParameter("@cari", cariId));
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+    }
+}
