@@ -7,7 +7,7 @@ cd "$(dirname "$0")/.."
 # The program writes '' into numeric columns, as the server it was made for allowed: no strict mode.
 printf '[mysqld]\nsql_mode=""\n' > /etc/mysql/mariadb.conf.d/99-evnefen.cnf
 if ! mysqladmin ping >/dev/null 2>&1; then
-  (mysqld_safe >/dev/null 2>&1 &)
+  service mariadb start >/dev/null 2>&1 || (mysqld_safe >/dev/null 2>&1 &)
   for i in $(seq 1 30); do mysqladmin ping >/dev/null 2>&1 && break; sleep 1; done
 fi
 mysql -e "SET GLOBAL sql_mode='';"
