@@ -15,6 +15,7 @@ namespace EvneFen
         public Form1()
         {
             InitializeComponent();
+            ekranButonu("Excel'den Aktarım", () => new ExcelToBelrotor());
         }
 
         /// <summary>

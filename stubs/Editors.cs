@@ -53,6 +53,16 @@ namespace DevExpress.XtraEditors
         public FormIconOptions IconOptions { get; } = new FormIconOptions();
     }
 
+    /// <summary>The save dialog of WinForms (which cannot be derived from) under DevExpress' name.</summary>
+    public class XtraSaveFileDialog : System.ComponentModel.Component
+    {
+        readonly SaveFileDialog dialog = new SaveFileDialog();
+        public string FileName { get => dialog.FileName; set => dialog.FileName = value; }
+        public string Filter { get => dialog.Filter; set => dialog.Filter = value; }
+        public DialogResult ShowDialog() => dialog.ShowDialog();
+        protected override void Dispose(bool disposing) { if (disposing) dialog.Dispose(); base.Dispose(disposing); }
+    }
+
     public class XtraUserControl : UserControl
     {
         public XtraUserControl() { Appearance.Bind(this); }

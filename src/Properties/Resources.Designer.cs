@@ -7,5 +7,19 @@ namespace EvneFen.Properties
         {
             get { return new System.Drawing.Bitmap(32, 32); }
         }
+
+        /// <summary>The template workbook of the stock-card import (Resources/Stok_Kartlari.xls).</summary>
+        internal static byte[] Stok_Kartlari
+        {
+            get
+            {
+                using (var akis = typeof(Resources).Assembly.GetManifestResourceStream("EvneFen.Resources.Stok_Kartlari.xls"))
+                using (var bellek = new System.IO.MemoryStream())
+                {
+                    akis.CopyTo(bellek);
+                    return bellek.ToArray();
+                }
+            }
+        }
     }
 }
