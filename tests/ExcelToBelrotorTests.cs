@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
@@ -22,8 +23,6 @@ namespace EvneFen.Tests
             Assert.Equal(2, Ortam.Mesajlar(() => Ortam.Tikla(buton)).Count);
             return Application.OpenForms.OfType<ExcelToBelrotor>().Single();
         }
-
-        static string Dosya(string ad) => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dosyalar", ad);
 
         /// <summary>Runs an action; when it opens a modal window of the given type, stops waiting and
         /// hands the window to yap.</summary>
@@ -54,10 +53,11 @@ namespace EvneFen.Tests
             }, eylem);
         }
 
-        static void ExcelSec(ExcelToBelrotor ekran, string yol, Action<System.Collections.Generic.List<string>> mesajlar = null)
+        /// <summary>Chooses a workbook of tests/Dosyalar with btnExcelSec; gives the messages shown.</summary>
+        static List<string> ExcelSec(ExcelToBelrotor ekran, string ad)
         {
-            var m = Ortam.Mesajlar(() => DosyaSec(yol, () => Ortam.Tikla(Ortam.Al<Control>(ekran, "btnExcelSec"))));
-            mesajlar?.Invoke(m);
+            string yol = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Dosyalar", ad);
+            return Ortam.Mesajlar(() => DosyaSec(yol, () => Ortam.Tikla(Ortam.Al<Control>(ekran, "btnExcelSec"))));
         }
 
         [Fact]
@@ -81,7 +81,7 @@ namespace EvneFen.Tests
         {
             ExcelToBelrotor ekran = EkraniAc();
 
-            ExcelSec(ekran, Dosya("StokBosluklu.xlsx"), m => Assert.Empty(m));
+            Assert.Empty(ExcelSec(ekran, "StokBosluklu.xlsx"));
 
             GridView grid = Ortam.Al<GridView>(ekran, "gridView1");
             Assert.Equal(2, grid.RowCount);
@@ -95,10 +95,9 @@ namespace EvneFen.Tests
         public void WorkbookWithoutTheSheetIsRefusedAndTheGridKept()
         {
             ExcelToBelrotor ekran = EkraniAc();
-            ExcelSec(ekran, Dosya("StokBosluklu.xlsx"));
+            ExcelSec(ekran, "StokBosluklu.xlsx");
 
-            System.Collections.Generic.List<string> mesajlar = null;
-            ExcelSec(ekran, Dosya("YanlisSayfa.xls"), m => mesajlar = m);
+            var mesajlar = ExcelSec(ekran, "YanlisSayfa.xls");
 
             GridView grid = Ortam.Al<GridView>(ekran, "gridView1");
             Assert.Contains(mesajlar, m => m.Contains("Sayfa adı kesinlikle Stok Kartları"));
@@ -110,7 +109,7 @@ namespace EvneFen.Tests
         public void ImportWritesEachRowAsAStockCardOfTheBranch()
         {
             ExcelToBelrotor ekran = EkraniAc();
-            ExcelSec(ekran, Dosya("StokBosluklu.xlsx"));
+            ExcelSec(ekran, "StokBosluklu.xlsx");
 
             int gosterilen = -1;
             var mesajlar = Ortam.Mesajlar(() => Pencerede("EvneFen.ExcelToBelrotorStok", stok =>
