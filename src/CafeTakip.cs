@@ -86,6 +86,7 @@ namespace EvneFen
             // would trigger that handler too early.
             programacildi = true;
             th = new Thread(ExecuteInForeground);
+            th.IsBackground = true;
             th.Start();
         }
         /// <summary>

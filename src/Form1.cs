@@ -15,6 +15,7 @@ namespace EvneFen
         public Form1()
         {
             InitializeComponent();
+            ekranButonu("Cafe Takip", () => new CafeTakip());
         }
 
         /// <summary>
