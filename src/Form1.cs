@@ -16,6 +16,7 @@ namespace EvneFen
         {
             InitializeComponent();
             ekranButonu("Excel'den Aktarım", () => new ExcelToBelrotor());
+            ekranButonu("Cafe Takip", () => new CafeTakip());
         }
 
         /// <summary>
