@@ -340,6 +340,49 @@ CREATE TABLE IF NOT EXISTS `fatura_irsaliye_aciklama` (
   KEY `ix_fatura_irsaliye_aciklama_subeAdi` (`subeAdi`)
 ) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_turkish_ci;
 
+-- Invoices (fatura) and their lines (fatura_isl); a line's stock card is fatura_isl_stok_id
+CREATE TABLE IF NOT EXISTS `fatura` (
+  `fatura_id` INT NOT NULL AUTO_INCREMENT,
+  `fatura_cari_id` INT NOT NULL DEFAULT 0,
+  `fatura_tarih` DATETIME NULL DEFAULT NULL,
+  `fatura_evrakno` VARCHAR(100) NOT NULL DEFAULT '',
+  `fatura_irsaliyeno` VARCHAR(100) NOT NULL DEFAULT '',
+  `fatura_depo` VARCHAR(100) NOT NULL DEFAULT '',
+  `fatura_odemesekli` VARCHAR(50) NOT NULL DEFAULT '',
+  `fatura_aratoplam` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_kdvtoplam` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_otvtoplam` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_iskontotoplam` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_tevkifatoran` VARCHAR(10) NOT NULL DEFAULT 'Yok',
+  `fatura_tevkifattoplam` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_geneltoplam` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_odenen` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_subeAdi` VARCHAR(100) NOT NULL DEFAULT '',
+  `fatura_kullanici_id` INT NOT NULL DEFAULT 0,
+  PRIMARY KEY (`fatura_id`),
+  KEY `ix_fatura_cari_id` (`fatura_cari_id`),
+  KEY `ix_fatura_subeAdi` (`fatura_subeAdi`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_turkish_ci;
+
+CREATE TABLE IF NOT EXISTS `fatura_isl` (
+  `fatura_isl_id` INT NOT NULL AUTO_INCREMENT,
+  `fatura_isl_fatura_id` INT NOT NULL DEFAULT 0,
+  `fatura_isl_stok_id` INT NOT NULL DEFAULT 0,
+  `fatura_isl_urunad` VARCHAR(255) NOT NULL DEFAULT '',
+  `fatura_isl_barkod` VARCHAR(100) NOT NULL DEFAULT '',
+  `fatura_isl_miktar` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_isl_birimfiyat` DECIMAL(18,4) NOT NULL DEFAULT 0,
+  `fatura_isl_kdvoran` DECIMAL(5,2) NOT NULL DEFAULT 0,
+  `fatura_isl_otvoran` DECIMAL(5,2) NOT NULL DEFAULT 0,
+  `fatura_isl_aratoplam` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_isl_kdvtutar` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_isl_otvtutar` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_isl_iskontotoplam` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  `fatura_isl_geneltoplam` DECIMAL(18,2) NOT NULL DEFAULT 0,
+  PRIMARY KEY (`fatura_isl_id`),
+  KEY `ix_fatura_isl_fatura_id` (`fatura_isl_fatura_id`)
+) ENGINE=InnoDB DEFAULT CHARSET=utf8mb4 COLLATE=utf8mb4_turkish_ci;
+
 -- Seed: the main branch, the admin login and one cafe section
 INSERT IGNORE INTO `sube` (`sube_adi`) VALUES ('Merkez');
 

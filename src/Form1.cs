@@ -15,6 +15,7 @@ namespace EvneFen
         public Form1()
         {
             InitializeComponent();
+            ekranButonu("Hızlı Satış", () => new fatura_islemlerhizli());
         }
 
         /// <summary>

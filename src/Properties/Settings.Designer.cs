@@ -27,6 +27,15 @@ namespace EvneFen.Properties
             set { this["HatirlananKullanici"] = value; }
         }
 
+        /// <summary>The quick-sale invoice's default customer (cari_id; 0: none kept yet).</summary>
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("0")]
+        public int VarsayilanCari
+        {
+            get { return ((int)(this["VarsayilanCari"])); }
+            set { this["VarsayilanCari"] = value; }
+        }
+
         /// <summary>True: the licence of this computer is checked at the start.</summary>
         [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("True")]
