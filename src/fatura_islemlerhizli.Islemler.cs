@@ -385,8 +385,8 @@ namespace EvneFen
         {
             bool goster = !xtraTabControl3.Visible;
             xtraTabControl3.Visible = goster;
-            xtraTabControl3.Size = goster ? new Size(310, 215) : new Size(114, 29);
-            xtraTabControl1.Height = goster ? 310 : 81;
+            xtraTabControl3.Size = goster ? new Size(310, 225) : new Size(114, 29);
+            xtraTabControl1.Height = goster ? 320 : 81;
         }
     }
 }
