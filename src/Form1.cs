@@ -17,6 +17,7 @@ namespace EvneFen
             InitializeComponent();
             ekranButonu("Excel'den Aktarım", () => new ExcelToBelrotor());
             ekranButonu("Cafe Takip", () => new CafeTakip());
+            ekranButonu("Hızlı Satış", () => new fatura_islemlerhizli());
         }
 
         /// <summary>
