@@ -232,6 +232,59 @@ namespace EvneFen
             GenelServis.mesajBilgi("Kayıt Edildi","Kayıt başarılı şekilde eklendi.","ok"); 
         }
 
+        // The chosen customer (shared with fatura_islemlerhizli) and the totals Hesapla adds into.
+        CariKartBilgileri ckb = new CariKartBilgileri();
+        double faturageneltoplam, faturaaratoplam, faturakdvtoplam, faturaotvtoplam, faturaiskontotoplam, faturatevkifattoplam;
+
+        public fatura_islemler()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// Binds the empty invoice lines (the amounts start at 0, as Hesapla needs a number in every
+        /// cell), lists the branch's saved descriptions and the tevkifat rates, each after "Yok",
+        /// and starts on "Nakit".
+        /// </summary>
+        private void fatura_islemler_Load(object sender, System.EventArgs e)
+        {
+            System.Data.DataTable satirlar = new System.Data.DataTable();
+            satirlar.Columns.Add("fatura_isl_aciklama", typeof(string));
+            foreach (string alan in new[] { "fatura_isl_aratoplam", "fatura_isl_kdvtutar", "fatura_isl_otvtutar", "fatura_isl_iskontotoplam", "fatura_isl_geneltoplam" })
+                satirlar.Columns.Add(alan, typeof(double)).DefaultValue = 0.0;
+            gridControl1.DataSource = satirlar;
+
+            System.Data.DataTable aciklamalar = GenelServis.goster("select id, aciklamaBaslik from fatura_irsaliye_aciklama where subeAdi=@sube order by aciklamaBaslik",
+                new MySql.Data.MySqlClient.MySqlParameter("@sube", GenelServis.KullaniciSubeAdi)).Tables[0];
+            System.Data.DataRow yok = aciklamalar.NewRow();
+            yok["id"] = 0;
+            yok["aciklamaBaslik"] = "Yok";
+            aciklamalar.Rows.InsertAt(yok, 0);
+            cmbFaturaTanimli.DataSource = aciklamalar;
+            cmbFaturaTanimli.DisplayMember = "aciklamaBaslik";
+            cmbFaturaTanimli.ValueMember = "id";
+
+            cmbTevkifatOran.Items.Add("Yok");
+            for (int n = 1; n <= 10; n++) cmbTevkifatOran.Items.Add(n + "/10");
+            cmbTevkifatOran.SelectedIndex = 0;
+            cmbOdemeSekli.SelectedIndex = 0;
+        }
+
+        private void gridView1_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            Hesapla();
+        }
+
+        private void cmbTevkifatOran_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            Hesapla();
+        }
+
+        private void cmbOdemeSekli_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            Hesapla();
+        }
+
 
     }
 

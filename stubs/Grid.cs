@@ -148,11 +148,15 @@ namespace DevExpress.XtraGrid.Views.Grid
     public delegate void RowClickEventHandler(object sender, RowClickEventArgs e);
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
+    public enum NewItemRowPosition { None, Top, Bottom }
+
     public class GridOptionsView
     {
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
+        /// <summary>Other than None, the grid ends with an empty row; typing into it adds a row.</summary>
+        public NewItemRowPosition NewItemRowPosition { get; set; }
         public DevExpress.XtraEditors.WaitAnimationOptions WaitAnimationOptions { get; set; }
     }
 
@@ -184,7 +188,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event CellValueChangedEventHandler CellValueChanged;
         public event RowCellStyleEventHandler RowCellStyle;
 
-        public int RowCount => rows?.Count ?? 0;
+        // The new-item row is a blank row kept at the end of the bound table (Mono's DataGridView
+        // loses what is typed into its own new row when bound); it is not counted as a row.
+        bool NewItemRow => OptionsView.NewItemRowPosition != NewItemRowPosition.None;
+        public int RowCount => Math.Max(0, (rows?.Count ?? 0) - (NewItemRow ? 1 : 0));
         public int DataRowCount => RowCount;
 
         public int FocusedRowHandle
@@ -209,6 +216,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (dataSource is DataSet ds) dataSource = ds.Tables.Count > 0 ? ds.Tables[0] : null;
             if (dataSource is IListSource ls && !(dataSource is DataView)) dataSource = ls.GetList();
             rows = dataSource as DataView;
+            if (rows != null && NewItemRow) rows.Table.Rows.Add(rows.Table.NewRow());
             if (rows != null && Columns.Count == 0)
                 foreach (DataColumn c in rows.Table.Columns)
                     Columns.Add(new GridColumn { FieldName = c.ColumnName, View = this, VisibleIndex = Columns.Count });
@@ -244,6 +252,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 if (binding || e.RowIndex < 0) return;
                 var col = Columns[g.Columns[e.ColumnIndex].Name];
+                if (NewItemRow && e.RowIndex == rows.Count - 1) rows.Table.Rows.Add(rows.Table.NewRow());
                 CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, col, GetRowCellValue(e.RowIndex, col)));
             };
             g.CellFormatting += (s, e) =>
