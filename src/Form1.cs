@@ -18,6 +18,7 @@ namespace EvneFen
             ekranButonu("Excel'den Aktarım", () => new ExcelToBelrotor());
             ekranButonu("Cafe Takip", () => new CafeTakip());
             ekranButonu("Hızlı Satış", () => new fatura_islemlerhizli());
+            ekranButonu("Fatura", () => new fatura_islemler());
         }
 
         /// <summary>
