@@ -15,6 +15,9 @@ namespace EvneFen
         public Form1()
         {
             InitializeComponent();
+            ekranButonu("Gelir Gider", () => new GelirGider());
+            ekranButonu("Kasalar", () => new Kasalar());
+            ekranButonu("Bankalar", () => new Bankalar());
         }
 
         /// <summary>

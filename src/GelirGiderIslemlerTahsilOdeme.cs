@@ -311,6 +311,10 @@ namespace EvneFen
             {
                 ((Kasalar)Application.OpenForms["Kasalar"]).kasaislemgetir();
             }
+            if (Application.OpenForms["Form1"] != null)
+            {
+                ((Form1)Application.OpenForms["Form1"]).sonucgetirkasahepsi();
+            }
 
             this.Close();
         }
