@@ -19,6 +19,9 @@ namespace EvneFen
             ekranButonu("Cafe Takip", () => new CafeTakip());
             ekranButonu("Hızlı Satış", () => new fatura_islemlerhizli());
             ekranButonu("Fatura", () => new fatura_islemler());
+            ekranButonu("Gelir Gider", () => new GelirGider());
+            ekranButonu("Kasalar", () => new Kasalar());
+            ekranButonu("Bankalar", () => new Bankalar());
         }
 
         /// <summary>
