@@ -202,6 +202,7 @@ CREATE TABLE IF NOT EXISTS `ceksenet` (
   `ceksenet_bankaad` VARCHAR(255) NOT NULL DEFAULT '',
   `ceksenet_bankasube` VARCHAR(255) NOT NULL DEFAULT '',
   `ceksenet_hesapno` VARCHAR(100) NOT NULL DEFAULT '',
+  `ceksenet_banka_id` INT NOT NULL DEFAULT 0,
   `ceksenet_subeAdi` VARCHAR(100) NOT NULL DEFAULT '',
   PRIMARY KEY (`ceksenet_id`),
   KEY `ix_ceksenet_subeAdi` (`ceksenet_subeAdi`)
