@@ -16,6 +16,7 @@ namespace EvneFen
         {
             InitializeComponent();
             ekranButonu("Çek / Senet", () => new CekSenet());
+            ekranButonu("Teknik Servis", () => new TeknikServisCihaz());
         }
 
         /// <summary>

@@ -60,7 +60,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Settings of a text editor (DevExpress keeps them in Properties).</summary>
-    public class RepositoryItemTextEdit
+    public class RepositoryItemTextEdit : System.ComponentModel.ISupportInitialize
     {
         protected readonly TextEdit owner;
         bool readOnly;
@@ -76,6 +76,8 @@ namespace DevExpress.XtraEditors
         public BorderStyles BorderStyle { get; set; }
         public char PasswordChar { get => (owner.Editor as TextBox)?.PasswordChar ?? '\0'; set { if (owner.Editor is TextBox tb) tb.PasswordChar = value; } }
         public bool ReadOnly { get => readOnly; set { readOnly = value; owner.ApplyReadOnly(value); } }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
