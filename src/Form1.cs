@@ -22,6 +22,8 @@ namespace EvneFen
             ekranButonu("Gelir Gider", () => new GelirGider());
             ekranButonu("Kasalar", () => new Kasalar());
             ekranButonu("Bankalar", () => new Bankalar());
+            ekranButonu("Çek / Senet", () => new CekSenet());
+            ekranButonu("Teknik Servis", () => new TeknikServisCihaz());
         }
 
         /// <summary>
