@@ -211,6 +211,7 @@ CREATE TABLE IF NOT EXISTS `ceksenet` (
 CREATE TABLE IF NOT EXISTS `taksit` (
   `taksit_id` INT NOT NULL AUTO_INCREMENT,
   `taksit_turu` VARCHAR(50) NOT NULL DEFAULT '',
+  `taksit_cari_id` INT NOT NULL DEFAULT 0,
   `taksit_islemtarih` DATE NULL DEFAULT NULL,
   `taksit_ilkodemetarih` DATE NULL DEFAULT NULL,
   `taksit_tutar` DECIMAL(18,2) NOT NULL DEFAULT 0,

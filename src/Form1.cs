@@ -15,6 +15,7 @@ namespace EvneFen
         public Form1()
         {
             InitializeComponent();
+            ekranButonu("Taksitler", () => new Taksitler());
         }
 
         /// <summary>

@@ -286,9 +286,11 @@ namespace DevExpress.XtraEditors
         public ButtonImageOptions ImageOptions { get; } = new ButtonImageOptions();
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, System.ComponentModel.ISupportInitialize
     {
         public GroupControl() { Appearance.Bind(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

@@ -286,12 +286,12 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public void RefreshData() => GridControl?.Grid.Refresh();
 
-        /// <summary>Writes each column's place, width and visibility as XML.</summary>
+        /// <summary>Writes each column's place, width (as the user has sized it) and visibility as XML.</summary>
         public void SaveLayoutToStream(Stream stream)
         {
             new XElement("layout", Columns.Select(c => new XElement("column",
                 new XAttribute("field", c.FieldName), new XAttribute("visible", c.Visible),
-                new XAttribute("index", c.VisibleIndex), new XAttribute("width", c.Width)))).Save(stream);
+                new XAttribute("index", c.VisibleIndex), new XAttribute("width", c.Shown?.Width ?? c.Width)))).Save(stream);
         }
 
         /// <summary>Reads back what SaveLayoutToStream wrote; a restored column shows no caption until one is given.</summary>

@@ -61,7 +61,7 @@ namespace DevExpress.XtraBars.Navigation
         public AccordionControlSeparator() { Height = 4; Enabled = false; }
     }
 
-    public class AccordionControl : FlowLayoutPanel
+    public class AccordionControl : FlowLayoutPanel, System.ComponentModel.ISupportInitialize
     {
         public AccordionControl()
         {
@@ -74,5 +74,7 @@ namespace DevExpress.XtraBars.Navigation
         public AccordionControlViewType ViewType { get; set; }
         public ScrollBarMode ScrollBarMode { get; set; }
         public AccordionOptionsMinimizing OptionsMinimizing { get; } = new AccordionOptionsMinimizing();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }
