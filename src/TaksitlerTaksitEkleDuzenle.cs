@@ -55,7 +55,9 @@ namespace EvneFen
             gridControl1.DataSource = tablo;
             foreach (GridColumn kolon in gridView1.Columns)
                 kolon.Visible = kolon.FieldName == "taksit_isl_vadetarih" || kolon.FieldName == "taksit_isl_taksittutar" || kolon.FieldName == "taksit_isl_aciklama";
-            GenelServis.grid_baslikduzenle(gridView1, "taksit_isl");
+            gridView1.Columns["taksit_isl_vadetarih"].Caption = "Vade Tarihi";
+            gridView1.Columns["taksit_isl_taksittutar"].Caption = "Tutar";
+            gridView1.Columns["taksit_isl_aciklama"].Caption = "Açıklama";
         }
 
         /// <summary>The schedule of the entered plan: equal instalments rounded to kuruş, the last one
