@@ -24,6 +24,7 @@ namespace EvneFen
             ekranButonu("Bankalar", () => new Bankalar());
             ekranButonu("Çek / Senet", () => new CekSenet());
             ekranButonu("Teknik Servis", () => new TeknikServisCihaz());
+            ekranButonu("Taksitler", () => new Taksitler());
         }
 
         /// <summary>
