@@ -208,31 +208,46 @@ namespace DevExpress.XtraEditors
     /// <summary>A date picker; DateTime and EditValue hold the picked date.</summary>
     public class DateEdit : TextEdit
     {
+        bool bos;
+
         public DateEdit()
         {
             Picker.Format = DateTimePickerFormat.Short;
+            Picker.ValueChanged += (s, e) => Bos = false;
         }
         protected override Control CreateEditor() => new DateTimePicker();
         protected override RepositoryItemTextEdit CreateProperties() => new RepositoryItemDateEdit(this);
         public new RepositoryItemDateEdit Properties => (RepositoryItemDateEdit)PropertiesCore;
         DateTimePicker Picker => (DateTimePicker)Editor;
 
-        public DateTime DateTime { get => Picker.Value; set => Picker.Value = value; }
+        /// <summary>An empty box (text that is no date was given it) shows nothing and has no date.</summary>
+        bool Bos
+        {
+            get => bos;
+            set { bos = value; Picker.Format = value ? DateTimePickerFormat.Custom : DateTimePickerFormat.Short; Picker.CustomFormat = " "; }
+        }
+
+        public DateTime DateTime { get => Bos ? DateTime.MinValue : Picker.Value; set { Picker.Value = value; Bos = false; } }
 
         public override object EditValue
         {
-            get => Picker.Value;
+            get => Bos ? null : (object)Picker.Value;
             set
             {
-                if (value is DateTime d) Picker.Value = d;
-                else if (value != null && value != DBNull.Value && DateTime.TryParse(value.ToString(), out d)) Picker.Value = d;
+                if (value is DateTime d) DateTime = d;
+                else if (value != null && value != DBNull.Value && DateTime.TryParse(value.ToString(), out d)) DateTime = d;
             }
         }
 
         public override string Text
         {
-            get => Editor == null ? base.Text : Picker.Value.ToShortDateString();
-            set { if (Editor == null) base.Text = value; else EditValue = value; }
+            get => Editor == null ? base.Text : Bos ? "" : Picker.Value.ToShortDateString();
+            set
+            {
+                if (Editor == null) base.Text = value;
+                else if (DateTime.TryParse(value, out DateTime d)) DateTime = d;
+                else Bos = true;
+            }
         }
     }
 

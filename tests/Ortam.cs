@@ -69,7 +69,8 @@ namespace EvneFen.Tests
         /// <summary>Clicks a control as the user would: its Click event runs.</summary>
         public static void Tikla(Control kontrol)
         {
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kontrol, new object[] { EventArgs.Empty });
+            try { typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(kontrol, new object[] { EventArgs.Empty }); }
+            catch (TargetInvocationException ex) { throw ex.InnerException; }
             Application.DoEvents();
         }
 

@@ -95,5 +95,19 @@ namespace EvneFen.Tests
             Assert.Equal(0, Cihaz()["teknikservis_cihaz_cari_id"]);
             Assert.Equal(DBNull.Value, Ortam.Al<GridView>(liste, "gridView1").GetRowCellValue(0, "cari_unvan"));
         }
+
+        [Fact]
+        public void AWarrantyDateThatCannotBeReadSavesNothingAndKeepsTheFormOpen()
+        {
+            TeknikServisCihaz liste = Ac("insert into teknikservis_cihaz (teknikservis_cihaz_marka, teknikservis_cihaz_garantibitis, teknikservis_cihaz_SubeAdi) values ('HP', '2027-01-01', 'Merkez')");
+            var form = Form(liste, "btnDuzenle");
+            Assert.Equal("", Ortam.Al<DateEdit>(form, "teknikservis_cihaz_garantibaslangic").Text);
+            Ortam.Al<TextEdit>(form, "teknikservis_cihaz_marka").Text = "Canon";
+
+            Assert.Throws<FormatException>(() => Ortam.Tikla(Ortam.Al<Control>(form, "btnKaydet")));
+
+            Assert.True(form.Visible);
+            Assert.Equal("HP", Cihaz()["teknikservis_cihaz_marka"]);
+        }
     }
 }
