@@ -18,6 +18,7 @@ namespace EvneFen
             this.gridControl1 = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.btnSec = new DevExpress.XtraEditors.SimpleButton();
+            this.btnYeniCari = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.SuspendLayout();
@@ -45,6 +46,14 @@ namespace EvneFen
             this.btnSec.Text = "Seç";
             this.btnSec.Click += new System.EventHandler(this.btnSec_Click);
             // 
+            // btnYeniCari
+            // 
+            this.btnYeniCari.Dock = System.Windows.Forms.DockStyle.Top;
+            this.btnYeniCari.Name = "btnYeniCari";
+            this.btnYeniCari.Size = new System.Drawing.Size(700, 32);
+            this.btnYeniCari.Text = "Yeni Cari";
+            this.btnYeniCari.Click += new System.EventHandler(this.btnYeniCari_Click);
+            // 
             // CariHesaplarCariSec
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -52,6 +61,7 @@ namespace EvneFen
             this.ClientSize = new System.Drawing.Size(700, 450);
             this.Controls.Add(this.gridControl1);
             this.Controls.Add(this.btnSec);
+            this.Controls.Add(this.btnYeniCari);
             this.IconOptions.Image = global::EvneFen.Properties.Resources.logoico_fw;
             this.Name = "CariHesaplarCariSec";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -65,5 +75,6 @@ namespace EvneFen
         private DevExpress.XtraGrid.GridControl gridControl1;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraEditors.SimpleButton btnSec;
+        private DevExpress.XtraEditors.SimpleButton btnYeniCari;
     }
 }

@@ -7,7 +7,7 @@ namespace EvneFen
 {
     /// <summary>
     /// Lists the branch's accounts; Seç returns the focused one in secilencari_id with
-    /// DialogResult.OK.
+    /// DialogResult.OK. Yeni Cari opens the account form, which refreshes this list after saving.
     /// </summary>
     public partial class CariHesaplarCariSec : XtraForm
     {
@@ -33,6 +33,11 @@ namespace EvneFen
             gridView1.Columns["cari_adsoyad"].Caption = "Yetkili";
             gridView1.Columns["cari_gsmtel"].Caption = "Cep Tel";
             gridView1.Columns["cari_il"].Caption = "İl";
+        }
+
+        private void btnYeniCari_Click(object sender, EventArgs e)
+        {
+            GenelServis.FormCalistir(new CariHesaplarCariEkle(0));
         }
 
         private void btnSec_Click(object sender, EventArgs e)

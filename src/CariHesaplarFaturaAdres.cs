@@ -7,7 +7,8 @@ namespace EvneFen
 {
     /// <summary>
     /// The invoice addresses of one account: lists them, adds one, and Seç links the focused one
-    /// to the account (cari_kart.cari_faturaadres_id) and returns it in secilenfatura_id.
+    /// to the account (cari_kart.cari_faturaadres_id) and returns it in secilenfatura_id; an open
+    /// account form (CariHesaplarCariEkle) then shows it.
     /// </summary>
     public partial class CariHesaplarFaturaAdres : XtraForm
     {
@@ -56,6 +57,8 @@ namespace EvneFen
             secilenfatura_id = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "cari_faturaadres_id"));
             GenelServis.calistir("update cari_kart set cari_faturaadres_id=@adres where cari_id=@cari",
                 new MySqlParameter("@adres", secilenfatura_id), new MySqlParameter("@cari", cariId));
+            if (Application.OpenForms["CariHesaplarCariEkle"] != null)
+                ((CariHesaplarCariEkle)Application.OpenForms["CariHesaplarCariEkle"]).cariVarsaKayitGetir();
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -7,7 +7,8 @@ namespace EvneFen
 {
     /// <summary>
     /// The shipping addresses of one account: lists them, adds one, and Seç links the focused one
-    /// to the account (cari_kart.cari_sevkadresi_id) and returns it in secilensevkadres_id.
+    /// to the account (cari_kart.cari_sevkadresi_id) and returns it in secilensevkadres_id; an open
+    /// account form (CariHesaplarCariEkle) then shows it.
     /// </summary>
     public partial class CariHesaplarSevkAdres : XtraForm
     {
@@ -53,6 +54,8 @@ namespace EvneFen
             secilensevkadres_id = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "cari_sevkadres_id"));
             GenelServis.calistir("update cari_kart set cari_sevkadresi_id=@adres where cari_id=@cari",
                 new MySqlParameter("@adres", secilensevkadres_id), new MySqlParameter("@cari", cariId));
+            if (Application.OpenForms["CariHesaplarCariEkle"] != null)
+                ((CariHesaplarCariEkle)Application.OpenForms["CariHesaplarCariEkle"]).cariVarsaKayitGetir();
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

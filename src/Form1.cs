@@ -15,6 +15,7 @@ namespace EvneFen
         public Form1()
         {
             InitializeComponent();
+            ekranButonu("Cari Hesaplar", () => new CariHesaplar());
         }
 
         /// <summary>

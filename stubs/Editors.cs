@@ -60,7 +60,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Settings of a text editor (DevExpress keeps them in Properties).</summary>
-    public class RepositoryItemTextEdit
+    public class RepositoryItemTextEdit : System.ComponentModel.ISupportInitialize
     {
         protected readonly TextEdit owner;
         bool readOnly;
@@ -76,6 +76,8 @@ namespace DevExpress.XtraEditors
         public BorderStyles BorderStyle { get; set; }
         public char PasswordChar { get => (owner.Editor as TextBox)?.PasswordChar ?? '\0'; set { if (owner.Editor is TextBox tb) tb.PasswordChar = value; } }
         public bool ReadOnly { get => readOnly; set { readOnly = value; owner.ApplyReadOnly(value); } }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -247,11 +249,13 @@ namespace DevExpress.XtraEditors
         public override object EditValue { get => Checked; set => Checked = value is bool b ? b : value?.ToString() == "1"; }
     }
 
-    public class RepositoryItemPictureEdit
+    public class RepositoryItemPictureEdit : System.ComponentModel.ISupportInitialize
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public BorderStyles BorderStyle { get; set; }
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 
     /// <summary>A picture box whose EditValue is its image.</summary>
@@ -286,9 +290,11 @@ namespace DevExpress.XtraEditors
         public ButtonImageOptions ImageOptions { get; } = new ButtonImageOptions();
     }
 
-    public class GroupControl : GroupBox
+    public class GroupControl : GroupBox, System.ComponentModel.ISupportInitialize
     {
         public GroupControl() { Appearance.Bind(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
+        public void BeginInit() { }
+        public void EndInit() { }
     }
 }

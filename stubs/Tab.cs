@@ -28,7 +28,7 @@ namespace DevExpress.XtraTab
         public AppearanceObject Header { get; } = new AppearanceObject();
     }
 
-    public class XtraTabControl : TabControl
+    public class XtraTabControl : TabControl, System.ComponentModel.ISupportInitialize
     {
         XtraTabPage previous;
 
@@ -38,6 +38,8 @@ namespace DevExpress.XtraTab
 
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public event TabPageChangedEventHandler SelectedPageChanged;
         public new event TabPageEventHandler Selected;
