@@ -53,56 +53,56 @@ namespace EvneFen
             // btnYeniCari
             // 
             this.btnYeniCari.Name = "btnYeniCari";
-            this.btnYeniCari.Size = new System.Drawing.Size(120, 32);
+            this.btnYeniCari.Size = new System.Drawing.Size(115, 32);
             this.btnYeniCari.Text = "Yeni Cari";
             this.btnYeniCari.Click += new System.EventHandler(this.btnYeniCari_Click);
             // 
             // btnCariDuzenle
             // 
             this.btnCariDuzenle.Name = "btnCariDuzenle";
-            this.btnCariDuzenle.Size = new System.Drawing.Size(120, 32);
+            this.btnCariDuzenle.Size = new System.Drawing.Size(115, 32);
             this.btnCariDuzenle.Text = "Cari Düzenle";
             this.btnCariDuzenle.Click += new System.EventHandler(this.btnCariDuzenle_Click);
             // 
             // btnTahsilat
             // 
             this.btnTahsilat.Name = "btnTahsilat";
-            this.btnTahsilat.Size = new System.Drawing.Size(120, 32);
+            this.btnTahsilat.Size = new System.Drawing.Size(115, 32);
             this.btnTahsilat.Text = "Tahsilat";
             this.btnTahsilat.Click += new System.EventHandler(this.btnTahsilat_Click);
             // 
             // btnOdeme
             // 
             this.btnOdeme.Name = "btnOdeme";
-            this.btnOdeme.Size = new System.Drawing.Size(120, 32);
+            this.btnOdeme.Size = new System.Drawing.Size(115, 32);
             this.btnOdeme.Text = "Ödeme";
             this.btnOdeme.Click += new System.EventHandler(this.btnOdeme_Click);
             // 
             // btnAlacaklandir
             // 
             this.btnAlacaklandir.Name = "btnAlacaklandir";
-            this.btnAlacaklandir.Size = new System.Drawing.Size(120, 32);
+            this.btnAlacaklandir.Size = new System.Drawing.Size(115, 32);
             this.btnAlacaklandir.Text = "Cariyi Alacaklandır";
             this.btnAlacaklandir.Click += new System.EventHandler(this.btnAlacaklandir_Click);
             // 
             // btnBorclandir
             // 
             this.btnBorclandir.Name = "btnBorclandir";
-            this.btnBorclandir.Size = new System.Drawing.Size(120, 32);
+            this.btnBorclandir.Size = new System.Drawing.Size(115, 32);
             this.btnBorclandir.Text = "Cariyi Borçlandır";
             this.btnBorclandir.Click += new System.EventHandler(this.btnBorclandir_Click);
             // 
             // btnStoksuzSatis
             // 
             this.btnStoksuzSatis.Name = "btnStoksuzSatis";
-            this.btnStoksuzSatis.Size = new System.Drawing.Size(120, 32);
+            this.btnStoksuzSatis.Size = new System.Drawing.Size(115, 32);
             this.btnStoksuzSatis.Text = "Stoksuz Satış";
             this.btnStoksuzSatis.Click += new System.EventHandler(this.btnStoksuzSatis_Click);
             // 
             // btnIslemDuzenle
             // 
             this.btnIslemDuzenle.Name = "btnIslemDuzenle";
-            this.btnIslemDuzenle.Size = new System.Drawing.Size(120, 32);
+            this.btnIslemDuzenle.Size = new System.Drawing.Size(115, 32);
             this.btnIslemDuzenle.Text = "İşlem Düzenle";
             this.btnIslemDuzenle.Click += new System.EventHandler(this.btnIslemDuzenle_Click);
             // 

@@ -261,9 +261,30 @@ namespace DevExpress.XtraEditors
     /// <summary>A picture box whose EditValue is its image.</summary>
     public class PictureEdit : PictureBox
     {
+        int sonYukleme;
         public PictureEdit() { SizeMode = PictureBoxSizeMode.Zoom; Properties.Appearance.Bind(this); }
         public RepositoryItemPictureEdit Properties { get; } = new RepositoryItemPictureEdit();
         public object EditValue { get => Image; set => Image = value as Image; }
+
+        /// <summary>Loads the picture of a file path or web address in the background; a picture that
+        /// can't be had shows ErrorImage. A newer call wins over an unfinished one (Mono's PictureBox
+        /// throws on a second LoadAsync while the first still runs).</summary>
+        public new void LoadAsync(string url)
+        {
+            int no = ++sonYukleme;
+            var ui = System.Threading.SynchronizationContext.Current;
+            System.Threading.Tasks.Task.Run(() =>
+            {
+                Image resim;
+                try
+                {
+                    if (System.IO.File.Exists(url)) resim = Image.FromFile(url);
+                    else using (var wc = new System.Net.WebClient()) resim = Image.FromStream(new System.IO.MemoryStream(wc.DownloadData(url)));
+                }
+                catch { resim = ErrorImage; }
+                ui?.Post(_ => { if (no == sonYukleme && !IsDisposed) Image = resim; }, null);
+            });
+        }
     }
 
     public class LabelControl : Label

@@ -262,15 +262,16 @@ namespace EvneFen.Tests
             Ortam.Al<TextEdit>(fatura, "txtVergiNo").Text = "1234567890";
             Tikla(fatura, "btnEkle");
             Tikla(fatura, "btnSec");
+            Assert.Equal("Atatürk Cad. 5 Kadıköy", Ortam.Al<RichTextBox>(kart, "txtFaturaAdres").Text);
+            Assert.Equal("1234567890", Ortam.Al<TextEdit>(kart, "txtVno").Text);
+            Assert.Equal("Kadıköy", Ortam.Al<TextEdit>(kart, "txtVDaire").Text);
+
             Tikla(kart, "btnSevkAdresEkle");
             var sevk = Acik<CariHesaplarSevkAdres>();
             Ortam.Al<TextEdit>(sevk, "txtAdres").Text = "Depo: Sanayi Sitesi 12";
             Tikla(sevk, "btnEkle");
             Tikla(sevk, "btnSec");
 
-            Assert.Equal("Atatürk Cad. 5 Kadıköy", Ortam.Al<RichTextBox>(kart, "txtFaturaAdres").Text);
-            Assert.Equal("1234567890", Ortam.Al<TextEdit>(kart, "txtVno").Text);
-            Assert.Equal("Kadıköy", Ortam.Al<TextEdit>(kart, "txtVDaire").Text);
             Assert.Equal("Depo: Sanayi Sitesi 12", Ortam.Al<RichTextBox>(kart, "txtSevkAdres").Text);
             DataRow r = Sorgu("select cari_faturaadres_id, cari_sevkadresi_id from cari_kart where cari_id=" + cari).Rows[0];
             Assert.Equal(1, r["cari_faturaadres_id"]);
