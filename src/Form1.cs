@@ -15,16 +15,17 @@ namespace EvneFen
         public Form1()
         {
             InitializeComponent();
-            ekranButonu("Excel'den Aktarım", () => new ExcelToBelrotor());
-            ekranButonu("Cafe Takip", () => new CafeTakip());
-            ekranButonu("Hızlı Satış", () => new fatura_islemlerhizli());
-            ekranButonu("Fatura", () => new fatura_islemler());
-            ekranButonu("Gelir Gider", () => new GelirGider());
+            ekranButonu("Cari Hesaplar", () => new CariHesaplar());
             ekranButonu("Kasalar", () => new Kasalar());
             ekranButonu("Bankalar", () => new Bankalar());
+            ekranButonu("Gelir Gider", () => new GelirGider());
             ekranButonu("Çek / Senet", () => new CekSenet());
-            ekranButonu("Teknik Servis", () => new TeknikServisCihaz());
             ekranButonu("Taksitler", () => new Taksitler());
+            ekranButonu("Fatura", () => new fatura_islemler());
+            ekranButonu("Hızlı Satış", () => new fatura_islemlerhizli());
+            ekranButonu("Cafe Takip", () => new CafeTakip());
+            ekranButonu("Teknik Servis", () => new TeknikServisCihaz());
+            ekranButonu("Excel'den Aktarım", () => new ExcelToBelrotor());
         }
 
         /// <summary>

@@ -38,6 +38,8 @@ namespace DevExpress.XtraTab
 
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
+        public void BeginInit() { }
+        public void EndInit() { }
 
         public void BeginInit() { }
         public void EndInit() { }
