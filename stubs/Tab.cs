@@ -41,9 +41,6 @@ namespace DevExpress.XtraTab
         public void BeginInit() { }
         public void EndInit() { }
 
-        public void BeginInit() { }
-        public void EndInit() { }
-
         public event TabPageChangedEventHandler SelectedPageChanged;
         public new event TabPageEventHandler Selected;
 
