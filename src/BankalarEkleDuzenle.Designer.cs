@@ -57,7 +57,6 @@ namespace EvneFen
             this.Name = "BankalarEkleDuzenle";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Banka";
-            this.Load += new System.EventHandler(this.BankalarEkleDuzenle_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

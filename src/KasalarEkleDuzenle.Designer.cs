@@ -57,7 +57,6 @@ namespace EvneFen
             this.Name = "KasalarEkleDuzenle";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Kasa";
-            this.Load += new System.EventHandler(this.KasalarEkleDuzenle_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -30,11 +30,6 @@ namespace EvneFen
 
         private void btnGonder_Click(object sender, EventArgs e)
         {
-            if (txtGsm.Text.Trim() == "" || txtMesaj.Text.Trim() == "")
-            {
-                GenelServis.mesajBilgi("Sms", "Numara ve mesaj giriniz.", "ok");
-                return;
-            }
             SmsGonderici.Gonder(txtGsm.Text.Trim(), txtMesaj.Text);
             GenelServis.mesajBilgi("Sms", "Mesaj gönderildi.", "ok");
             this.Close();
