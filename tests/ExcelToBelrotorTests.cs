@@ -42,14 +42,18 @@ namespace EvneFen.Tests
         }
 
         /// <summary>Runs an action, answering the file dialog it opens with a path, as typed in its
-        /// file name box (Mono's own open/save dialog).</summary>
+        /// file name box (Mono's own open/save dialog, which opens in the user's Desktop folder and
+        /// refuses while that folder is missing). A dialog still open after that is closed, so the
+        /// test fails instead of waiting.</summary>
         static void DosyaSec(string yol, Action eylem)
         {
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory));
             Pencerede("System.Windows.Forms.CommonDialog+DialogForm", pencere =>
             {
                 object dialog = pencere.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(pencere);
                 ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog)).Text = yol;
                 ((Button)pencere.AcceptButton).PerformClick();
+                if (pencere.Visible) pencere.Close();
             }, eylem);
         }
 
