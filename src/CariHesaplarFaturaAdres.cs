@@ -6,19 +6,21 @@ using MySql.Data.MySqlClient;
 namespace EvneFen
 {
     /// <summary>
-    /// The invoice addresses of one account: lists them, adds one, and Seç links the focused one
-    /// to the account (cari_kart.cari_faturaadres_id) and returns it in secilenfatura_id; an open
-    /// account form (CariHesaplarCariEkle) then shows it.
+    /// The invoice addresses of one account: lists them, adds one, and Seç returns the focused one
+    /// in secilenfatura_id. Opened from the account form (caller "Cari Hesaplar") it also links it to the
+    /// account (cari_kart.cari_faturaadres_id), and an open CariHesaplarCariEkle then shows it.
     /// </summary>
     public partial class CariHesaplarFaturaAdres : XtraForm
     {
         int cariId;
+        string cagiranForm;
         public int secilenfatura_id = 0;
 
         public CariHesaplarFaturaAdres(int gcariId, string cagiran)
         {
             InitializeComponent();
             cariId = gcariId;
+            cagiranForm = cagiran;
             this.Text = cagiran + " - Fatura Adresleri";
         }
 
@@ -55,10 +57,13 @@ namespace EvneFen
         {
             if (gridView1.FocusedRowHandle < 0) return;
             secilenfatura_id = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "cari_faturaadres_id"));
-            GenelServis.calistir("update cari_kart set cari_faturaadres_id=@adres where cari_id=@cari",
-                new MySqlParameter("@adres", secilenfatura_id), new MySqlParameter("@cari", cariId));
-            if (Application.OpenForms["CariHesaplarCariEkle"] != null)
-                ((CariHesaplarCariEkle)Application.OpenForms["CariHesaplarCariEkle"]).cariVarsaKayitGetir();
+            if (cagiranForm == "Cari Hesaplar")
+            {
+                GenelServis.calistir("update cari_kart set cari_faturaadres_id=@adres where cari_id=@cari",
+                    new MySqlParameter("@adres", secilenfatura_id), new MySqlParameter("@cari", cariId));
+                if (Application.OpenForms["CariHesaplarCariEkle"] != null)
+                    ((CariHesaplarCariEkle)Application.OpenForms["CariHesaplarCariEkle"]).cariVarsaKayitGetir();
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -6,19 +6,21 @@ using MySql.Data.MySqlClient;
 namespace EvneFen
 {
     /// <summary>
-    /// The shipping addresses of one account: lists them, adds one, and Seç links the focused one
-    /// to the account (cari_kart.cari_sevkadresi_id) and returns it in secilensevkadres_id; an open
-    /// account form (CariHesaplarCariEkle) then shows it.
+    /// The shipping addresses of one account: lists them, adds one, and Seç returns the focused one
+    /// in secilensevkadres_id. Opened from the account form (caller "Cari Hesaplar") it also links it to the
+    /// account (cari_kart.cari_sevkadresi_id), and an open CariHesaplarCariEkle then shows it.
     /// </summary>
     public partial class CariHesaplarSevkAdres : XtraForm
     {
         int cariId;
+        string cagiranForm;
         public int secilensevkadres_id = 0;
 
         public CariHesaplarSevkAdres(int gcariId, string cagiran)
         {
             InitializeComponent();
             cariId = gcariId;
+            cagiranForm = cagiran;
             this.Text = cagiran + " - Sevk Adresleri";
         }
 
@@ -52,10 +54,13 @@ namespace EvneFen
         {
             if (gridView1.FocusedRowHandle < 0) return;
             secilensevkadres_id = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "cari_sevkadres_id"));
-            GenelServis.calistir("update cari_kart set cari_sevkadresi_id=@adres where cari_id=@cari",
-                new MySqlParameter("@adres", secilensevkadres_id), new MySqlParameter("@cari", cariId));
-            if (Application.OpenForms["CariHesaplarCariEkle"] != null)
-                ((CariHesaplarCariEkle)Application.OpenForms["CariHesaplarCariEkle"]).cariVarsaKayitGetir();
+            if (cagiranForm == "Cari Hesaplar")
+            {
+                GenelServis.calistir("update cari_kart set cari_sevkadresi_id=@adres where cari_id=@cari",
+                    new MySqlParameter("@adres", secilensevkadres_id), new MySqlParameter("@cari", cariId));
+                if (Application.OpenForms["CariHesaplarCariEkle"] != null)
+                    ((CariHesaplarCariEkle)Application.OpenForms["CariHesaplarCariEkle"]).cariVarsaKayitGetir();
+            }
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

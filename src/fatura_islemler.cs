@@ -16,6 +16,7 @@ namespace EvneFen
             faturakdvtoplam=0.0;
             faturaotvtoplam=0.0;
             faturaiskontotoplam=0.0; 
+            faturatevkifattoplam=0.0;
             for (int i = 0; i < gridView1.RowCount; i++)
             { 
                 // A null cell converts to 0. Every row's five amount cells must hold numbers.
@@ -36,13 +37,13 @@ namespace EvneFen
                 // parse as numbers. With a VAT total of 1000 and a rate of "5/10", 500 is
                 // withheld.
                 faturatevkifattoplam = (faturakdvtoplam*Convert.ToDouble(tevkifatoran[0]))/Convert.ToDouble(tevkifatoran[1]); 
-                txtTevkifatToplam.Text = faturatevkifattoplam.ToString("N"); 
-                txtTevkifatToplam2.Text = faturatevkifattoplam.ToString("N"); 
                 // The withheld amount comes off the grand total before any total is displayed. The
                 // grand-total boxes and the paid amount therefore show the net figure, not the sum
                 // of the rows.
                 faturageneltoplam -= faturatevkifattoplam;
             }
+            txtTevkifatToplam.Text = faturatevkifattoplam.ToString("N"); 
+            txtTevkifatToplam2.Text = faturatevkifattoplam.ToString("N"); 
 
             txtGenelToplam.Text = faturageneltoplam.ToString("N");
             txtGenelToplam2.Text = faturageneltoplam.ToString("N");

@@ -223,6 +223,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             binding = true;
             var g = GridControl.Grid;
             g.DataSource = null;
+            foreach (var col in Columns) if (col.Shown != null) col.Width = col.Shown.Width;
             g.Columns.Clear();
             foreach (var col in Columns)
             {
@@ -303,14 +304,13 @@ namespace DevExpress.XtraGrid.Views.Grid
                 new XAttribute("index", c.VisibleIndex), new XAttribute("width", c.Shown?.Width ?? c.Width)))).Save(stream);
         }
 
-        /// <summary>Reads back what SaveLayoutToStream wrote; a restored column shows no caption until one is given.</summary>
+        /// <summary>Reads back what SaveLayoutToStream wrote: places, widths and visibility; captions stay.</summary>
         public void RestoreLayoutFromStream(Stream stream)
         {
             foreach (var x in XElement.Load(stream).Elements("column"))
             {
                 var col = Columns[(string)x.Attribute("field")];
                 if (col == null) continue;
-                col.Caption = "";
                 col.Width = (int)x.Attribute("width");
                 col.VisibleIndex = (bool)x.Attribute("visible") ? (int)x.Attribute("index") : -1;
             }

@@ -86,6 +86,22 @@ namespace EvneFen.Tests
         }
 
         [Fact]
+        public void AnAddressChosenForTheInvoiceLeavesTheAccountCardAsItWas()
+        {
+            Form1 anaForm = Ortam.GirisYap();
+            int cari = CariEkle();
+            GenelServis.calistir("insert into cari_faturaadres (cari_faturaadres_cari_id, cari_faturaadres_adres) values (" + cari + ", 'Bornova 2'); insert into cari_sevkadres (cari_sevkadres_cari_id, cari_sevkadres_adres) values (" + cari + ", 'Şantiye 3')");
+            fatura_islemler form = Ac(anaForm);
+            Sec<CariHesaplarCariSec>(form, "btnCariSec");
+
+            Sec<CariHesaplarFaturaAdres>(form, "btnFaturaSec");
+            Sec<CariHesaplarSevkAdres>(form, "btnSevkAdresSec");
+
+            Assert.Equal("Bornova 2|Şantiye 3", Metin(form, "txtFaturaAdres") + "|" + Metin(form, "txtSevkAdres"));
+            Assert.Equal("1|1", GenelServis.gosterTekSutun("select concat(cari_faturaadres_id, '|', cari_sevkadresi_id) from cari_kart where cari_id=" + cari, false));
+        }
+
+        [Fact]
         public void ASavedDescriptionIsListedForTheBranchAndChoosingItFillsTheBoxes()
         {
             Form1 anaForm = Ortam.GirisYap();
@@ -111,9 +127,9 @@ namespace EvneFen.Tests
         }
 
         [Theory]
-        [InlineData("Yok", "Nakit", "5.950,00", "0", "5.950,00")]
+        [InlineData("Yok", "Nakit", "5.950,00", "0,00", "5.950,00")]
         [InlineData("5/10", "Nakit", "5.450,00", "500,00", "5.450,00")]
-        [InlineData("Yok", "Açık Hesap", "5.950,00", "0", "0")]
+        [InlineData("Yok", "Açık Hesap", "5.950,00", "0,00", "0")]
         public void HesaplaSumsTheLinesLessTheTevkifatAndPaysAllButAnOpenAccount(string oran, string odeme, string genel, string tevkifat, string odenen)
         {
             Form1 anaForm = Ortam.GirisYap();
@@ -126,6 +142,20 @@ namespace EvneFen.Tests
 
             Assert.Equal(new[] { "5.000,00", "1.000,00", "50,00", "100,00", genel, genel, tevkifat, tevkifat, odenen },
                 new[] { "txtAraToplam", "txtKdvToplam", "txtOtvToplam", "txtIskontoToplam", "txtGenelToplam", "txtGenelToplam2", "txtTevkifatToplam", "txtTevkifatToplam2", "txtFaturaOdenen" }.Select(ad => Metin(form, ad)));
+        }
+
+        [Fact]
+        public void YokAfterARateClearsTheTevkifatBoxes()
+        {
+            fatura_islemler form = Ac(Ortam.GirisYap());
+            SatirGir(form, "Danışmanlık", "4000", "800", "0", "0", "4800");
+            ComboBox oran = Ortam.Al<ComboBox>(form, "cmbTevkifatOran");
+            oran.SelectedItem = "9/10";
+            Assert.Equal("720,00", Metin(form, "txtTevkifatToplam"));
+
+            oran.SelectedItem = "Yok";
+
+            Assert.Equal(new[] { "4.800,00", "0,00", "0,00" }, new[] { "txtGenelToplam", "txtTevkifatToplam", "txtTevkifatToplam2" }.Select(ad => Metin(form, ad)));
         }
     }
 }

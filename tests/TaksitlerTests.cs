@@ -222,7 +222,7 @@ namespace EvneFen.Tests
         }
 
         [Fact]
-        public void F12SavesBothGridLayoutsWhichTheNextOpeningRestoresWithReadableCaptions()
+        public void F12SavesBothGridLayoutsWhichTheNextOpeningRestoresWithTheCaptionsTheCodeSets()
         {
             string klasor = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "EvneFen", "GridTasarim");
             Action temizle = () => { foreach (string ad in new[] { "Taksitler_gridView1.xml", "Taksitler_gridView2.xml" }) File.Delete(Path.Combine(klasor, ad)); };
@@ -236,6 +236,7 @@ namespace EvneFen.Tests
                 DataGridView taksitler = Ortam.Al<DataGridView>(Ortam.Al<Control>(ekran, "gridControl2"), "Grid");
                 liste.Columns["taksit_aciklama"].Width = 230;
                 taksitler.Columns["taksit_isl_kalantutar"].Width = 140;
+                Ortam.Cagir(ekran, "gridView1_RowClick", null, null);
                 typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ekran, new object[] { new KeyEventArgs(Keys.F12) });
                 ekran.Close();
 
@@ -246,8 +247,8 @@ namespace EvneFen.Tests
 
                 Assert.Equal(230, liste.Columns["taksit_aciklama"].Width);
                 Assert.Equal(140, taksitler.Columns["taksit_isl_kalantutar"].Width);
-                Assert.Equal("Tahsil Edilen Tutar", planlar.Columns["taksit_tahsil_edilen_tutar"].Caption);
-                Assert.Equal("Kalantutar", taksitler.Columns["taksit_isl_kalantutar"].HeaderText);
+                Assert.Equal("Tahsil Edilen", planlar.Columns["taksit_tahsil_edilen_tutar"].Caption);
+                Assert.Equal("Kalan Tutar", taksitler.Columns["taksit_isl_kalantutar"].HeaderText);
                 Assert.False(planlar.Columns["taksit_subeAdi"].Visible);
                 Assert.Equal(4, taksitler.Columns.Cast<DataGridViewColumn>().Count(c => c.Visible));
             }
