@@ -16,8 +16,8 @@ namespace EvneFen
         int MasaAdedi = 10;
         bool programacildi = false;
         /// <summary>
-        /// Cross-thread checks are turned off because the refresh loop runs off the UI thread and
-        /// reads the tab control directly.
+        /// Cross-thread checks are turned off; the refresh loop runs off the UI thread and hands
+        /// its work on the tab control to it through Invoke.
         /// </summary>
         public CafeTakip()
         {
@@ -52,14 +52,14 @@ namespace EvneFen
                 xpage.Controls.Add(pnl_fl);
                 xtb.TabPages.Add(xpage);
             }
-            // If the branch has no sections, the tab control is left empty and SelectedTabPage is
-            // null, so the lookups below fail.
+            // If the branch has no sections, the tab control is left empty and no table is shown.
+            if (xtb.TabPages.Count == 0) return;
             xtb.SelectedTabPageIndex = 0;
 
-            System.Data.DataTable bdtbl = GenelServis.goster("select * from cafe_ayar where ca_masaBolum='" + MySqlHelper.EscapeString(xtb.SelectedTabPage.Name.ToString()) + "'").Tables[0];
+            System.Data.DataTable bdtbl = GenelServis.goster("select * from cafe_ayar where ca_subeAdi='" + MySqlHelper.EscapeString(GenelServis.KullaniciSubeAdi) + "' and ca_masaBolum='" + MySqlHelper.EscapeString(xtb.SelectedTabPage.Name.ToString()) + "'").Tables[0];
             if (bdtbl.Rows.Count > 0)
             {
-                // Table count is looked up by section name alone, not branch; if no row matches,
+                // Table count is looked up by the branch and section name; if no row matches,
                 // the count from the previous section (or 10 at start) is kept.
                 MasaAdedi = Convert.ToInt32(bdtbl.Rows[0]["ca_masaAdet"].ToString());
             }
@@ -107,15 +107,16 @@ namespace EvneFen
         {
             await Task.Run(() =>
             {
-
-                FlowLayoutPanel flw = (FlowLayoutPanel)xtb.SelectedTabPage.Controls.Find("pnl_" + xtb.SelectedTabPage.Name.ToString(), true).FirstOrDefault();
-                // Loops over the tiles already in the panel instead of the configured count, so
-                // this refresh never adds tables beyond those present.
-                for (int i = 1; i <= flw.Controls.Count; i++)
+                // The tab control and the panel are read on the UI thread only, in one step, so a
+                // tab change cannot come between reading the panel and filling it.
+                if (InvokeRequired)
                 {
-                    if (InvokeRequired)
+                    Invoke(new MethodInvoker(delegate
                     {
-                        Invoke(new MethodInvoker(delegate
+                        FlowLayoutPanel flw = (FlowLayoutPanel)xtb.SelectedTabPage.Controls.Find("pnl_" + xtb.SelectedTabPage.Name.ToString(), true).FirstOrDefault();
+                        // Loops over the tiles already in the panel instead of the configured count, so
+                        // this refresh never adds tables beyond those present.
+                        for (int i = 1; i <= flw.Controls.Count; i++)
                         {
                             CafeMasalar ms = (CafeMasalar)flw.Controls.Find(i.ToString() + "_" + xtb.SelectedTabPage.Name.ToString(), true).FirstOrDefault();
 
@@ -128,9 +129,8 @@ namespace EvneFen
                             {
                                 ms.yenile();
                             }
-                        }));
-                    }
-
+                        }
+                    }));
                 }
             });
         }
@@ -140,7 +140,7 @@ namespace EvneFen
         /// </summary>
         private void CafeTakip_FormClosing(object sender, FormClosingEventArgs e)
         {
-            th.Abort();
+            th?.Abort();
             Dispose();
         }
 
@@ -158,7 +158,7 @@ namespace EvneFen
         {
             if (programacildi == true)
             {
-                System.Data.DataTable bdtbl = GenelServis.goster("select * from cafe_ayar where ca_masaBolum='" + MySqlHelper.EscapeString(xtb.SelectedTabPage.Name.ToString()) + "'").Tables[0];
+                System.Data.DataTable bdtbl = GenelServis.goster("select * from cafe_ayar where ca_subeAdi='" + MySqlHelper.EscapeString(GenelServis.KullaniciSubeAdi) + "' and ca_masaBolum='" + MySqlHelper.EscapeString(xtb.SelectedTabPage.Name.ToString()) + "'").Tables[0];
                 if (bdtbl.Rows.Count > 0)
                 {
                     MasaAdedi = Convert.ToInt32(bdtbl.Rows[0]["ca_masaAdet"].ToString());

@@ -102,8 +102,8 @@ namespace EvneFen
         /// </summary>
         int CariID = 0;
         /// <summary>
-        /// Written to cari_resim on both insert and update. The picture shown in pcResim on load is
-        /// not copied into it.
+        /// Written to cari_resim on both insert and update. On load it takes the stored path, so an
+        /// update keeps the picture.
         /// </summary>
         string SecilenResim = "";
         public CariHesaplarCariEkle(int GelenCariID = 0)
@@ -231,6 +231,7 @@ namespace EvneFen
                     // it.
                     chkVadeGunuSor.Checked = ds.Tables[0].Rows[0]["cari_vadegunu_sor"].ToString() == "0" ? false : true;
                     txtRiskLimit.Text = ds.Tables[0].Rows[0]["cari_risklimit"].ToString();
+                    SecilenResim = ds.Tables[0].Rows[0]["cari_resim"].ToString();
 
 
                     try
@@ -265,10 +266,9 @@ namespace EvneFen
                     }
 
                     // Address ids of 0 mean no address is linked, so the lookup only runs for
-                    // non-zero ids. This one reads row 0 directly, so a non-zero id with no
-                    // matching row throws.
+                    // non-zero ids. A non-zero id with no matching row shows an empty address.
                     String sqlsevkstr = @"select cari_sevkadres_adres from cari_sevkadres where cari_sevkadres_id=" + ds.Tables[0].Rows[0]["cari_sevkadresi_id"].ToString() + "";
-                    txtSevkAdres.Text = ds.Tables[0].Rows[0]["cari_sevkadresi_id"].ToString() != "0" ? GenelServis.goster(sqlsevkstr, false).Tables[0].Rows[0][0].ToString() : "";
+                    txtSevkAdres.Text = ds.Tables[0].Rows[0]["cari_sevkadresi_id"].ToString() != "0" ? GenelServis.gosterTekSutun(sqlsevkstr, false) : "";
 
                     // Fatura address, tax number and tax office all come from the same
                     // cari_faturaadres row, one single-column query each.
@@ -322,9 +322,14 @@ namespace EvneFen
                 risksecenek = 1;
             else if (rdbOnayAl.Checked)
                 risksecenek = 2;
-            // The Convert.ToInt32 calls run while the string is built, so non-integer text in vade
-            // günü or risk limit throws before any SQL is sent. Bank and cash box are saved as
-            // their SelectedValue ids, while the group is saved as its text.
+            // Vade günü and risk limit must be whole numbers; otherwise a message is shown and
+            // nothing is saved. Bank and cash box are saved as their SelectedValue ids (0 when none
+            // is selected), while the group is saved as its text.
+            if (!int.TryParse(txtVadeGunu.Text, out int vadeGunu) || !int.TryParse(txtRiskLimit.Text, out int riskLimit))
+            {
+                GenelServis.mesajBilgi("Hatalı Değer", "Vade günü ve risk limiti tam sayı olmalıdır.", "ok");
+                return;
+            }
             String sqlstr = @" INSERT INTO `cari_kart` (
                               `cari_grup`,
                               `cari_unvan`,
@@ -369,13 +374,13 @@ namespace EvneFen
                                 '" + SqlKacis(txtIl.Text.ToString()) + @"',
                                 '" + SqlKacis(txtIlce.Text.ToString()) + @"',
                                 '" + SqlKacis(txtAciklama.Text.ToString()) + @"',
-                                " + Convert.ToInt32(txtVadeGunu.Text.ToString()) + @",
+                                " + vadeGunu + @",
                                 " + GenelServis.CheckBoxIntCevir(chkVadeGunuSor.Checked) + @",
-                                " + Convert.ToInt32(cbVarsayilanBanka.SelectedValue.ToString()) + @",
-                                " + Convert.ToInt32(cbVarsayilanKasa.SelectedValue.ToString()) + @",
+                                " + Convert.ToInt32(cbVarsayilanBanka.SelectedValue) + @",
+                                " + Convert.ToInt32(cbVarsayilanKasa.SelectedValue) + @",
                                 '" + SqlKacis(cbOdemeSekli.Text.ToString()) + @"',
                                 '" + SqlKacis(txtCariKod.Text.ToString()) + @"',
-                                " + Convert.ToInt32(txtRiskLimit.Text.ToString()) + @",
+                                " + riskLimit + @",
                                 " + risksecenek + @",
                                 '" + SqlKacis(SecilenResim) + @"',
                                 '" + SqlKacis(txtEkstra1.Text.ToString()) + @"',
@@ -416,6 +421,11 @@ namespace EvneFen
                 risksecenek = 2;
             // Writes the same column set as the insert, also rewriting branch and user id to the
             // current login. The WHERE clause uses the id the form was opened with.
+            if (!int.TryParse(txtVadeGunu.Text, out int vadeGunu) || !int.TryParse(txtRiskLimit.Text, out int riskLimit))
+            {
+                GenelServis.mesajBilgi("Hatalı Değer", "Vade günü ve risk limiti tam sayı olmalıdır.", "ok");
+                return;
+            }
             String sqlstr = @" update `cari_kart` set 
                               `cari_grup`='" + SqlKacis(cbCariGrup.Text.ToString()) + @"',
                               `cari_unvan`='" + SqlKacis(txtUnvan.Text.ToString()) + @"',
@@ -430,13 +440,13 @@ namespace EvneFen
                               `cari_il`='" + SqlKacis(txtIl.Text.ToString()) + @"',
                               `cari_ilce`='" + SqlKacis(txtIlce.Text.ToString()) + @"',
                               `cari_aciklama`='" + SqlKacis(txtAciklama.Text.ToString()) + @"',
-                              `cari_vadegunu`=" + Convert.ToInt32(txtVadeGunu.Text.ToString()) + @",
+                              `cari_vadegunu`=" + vadeGunu + @",
                               `cari_vadegunu_sor`='" + GenelServis.CheckBoxIntCevir(chkVadeGunuSor.Checked).ToString() + @"',
-                              `cari_varsayilanbanka`=" + Convert.ToInt32(cbVarsayilanBanka.SelectedValue.ToString()) + @",
-                              `cari_varsayilankasa`=" + Convert.ToInt32(cbVarsayilanKasa.SelectedValue.ToString()) + @",
+                              `cari_varsayilanbanka`=" + Convert.ToInt32(cbVarsayilanBanka.SelectedValue) + @",
+                              `cari_varsayilankasa`=" + Convert.ToInt32(cbVarsayilanKasa.SelectedValue) + @",
                               `cari_varsayilanOdemeSekli`='" + SqlKacis(cbOdemeSekli.Text.ToString()) + @"',
                               `cari_kod`='" + SqlKacis(txtCariKod.Text.ToString()) + @"',
-                              `cari_risklimit`=" + Convert.ToInt32(txtRiskLimit.Text.ToString()) + @",
+                              `cari_risklimit`=" + riskLimit + @",
                               `cari_riskislem`=" + risksecenek + @",
                               `cari_resim`='" + SqlKacis(SecilenResim) + @"',
                               `cari_ekstra_alan1`='" + SqlKacis(txtEkstra1.Text.ToString()) + @"',
@@ -497,10 +507,10 @@ namespace EvneFen
         {
             try
             {
-                // CariID is passed as text. Any exception from opening the form is ignored.
+                // CariID is passed as text. An exception from opening the form is shown.
                 GenelServis.FormCalistir(new SmsGonderTek(CariID.ToString()));
             }
-            catch { }
+            catch (Exception ex) { GenelServis.mesajBilgi("Sms", ex.Message, "ok"); }
         }
 
         protected override void Dispose(bool disposing)

@@ -200,7 +200,7 @@ namespace EvneFen
             cbBankaKasa.DataSource = ds.Tables["tablo"];
             cbBankaKasa.DisplayMember = "kasa_ad";
             cbBankaKasa.ValueMember = "kasa_id";
-            cbBankaKasa.SelectedIndex = 0;
+            cbBankaKasa.SelectedIndex = cbBankaKasa.Items.Count > 0 ? 0 : -1;
             cbBankaKasa.Visible = true;
             lblKasaBanka.Visible = true;
             lblKasaBanka.Text = "Kasa";
@@ -213,7 +213,7 @@ namespace EvneFen
             cbBankaKasa.DataSource = ds.Tables["tablo"];
             cbBankaKasa.DisplayMember = "banka_ad";
             cbBankaKasa.ValueMember = "banka_id";
-            cbBankaKasa.SelectedIndex = 0;
+            cbBankaKasa.SelectedIndex = cbBankaKasa.Items.Count > 0 ? 0 : -1;
             cbBankaKasa.Visible = true;
             lblKasaBanka.Visible = true;
             lblKasaBanka.Text = "Banka";
@@ -272,14 +272,14 @@ namespace EvneFen
                                             '"+ vade + @"',
                                             '"+ (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                             '"+ MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
-                                            '"+ cbOdemeSekli.Text + @"',
+                                            @odemesekli,
                                              '0',
                                               '"+ islemtutar + @"',
                                             '"+ GenelServis.KullaniciSubeAdi + @"',
                                              "+ GenelServis.KullaniciIdLogin + @",
                                             '"+ gelentip + @"'
                                           );";
-                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(string2));
+                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                 GenelServis.trTR();
                 if (cbOdemeSekli.Text == "Nakit")
                 {
@@ -301,7 +301,7 @@ namespace EvneFen
                                                           (
                                                             '"+ cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Giriş',
                                                            '" + islemtutar + @"',
                                                              '"+ MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -311,7 +311,7 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3));
+                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
@@ -339,7 +339,7 @@ namespace EvneFen
                                                           (
                                                   '" + cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Giriş',
                                                            '" + islemtutar + @"',
                                                              '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -349,7 +349,7 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3));
+                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
@@ -390,14 +390,14 @@ namespace EvneFen
                                             '" + vade + @"',
                                             '" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                             '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
-                                            '" + cbOdemeSekli.Text + @"',
+                                            @odemesekli,
                                              '" + islemtutar + @"',
                                               '0',
                                             '" + GenelServis.KullaniciSubeAdi + @"',
                                              " + GenelServis.KullaniciIdLogin + @",
                                             '" + gelentip + @"'
                                           );";
-                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(string2));
+                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                 GenelServis.trTR();
                 if (cbOdemeSekli.Text == "Nakit")
                 {
@@ -419,7 +419,7 @@ namespace EvneFen
                                                           (
                                                             '" + cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Çıkış',
                                                            '" + islemtutar + @"',
                                                              '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -429,7 +429,7 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3));
+                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
@@ -457,7 +457,7 @@ namespace EvneFen
                                                           (
                                                   '" + cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Çıkış',
                                                            '" + islemtutar + @"',
                                                              '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -467,7 +467,7 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3));
+                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
@@ -504,14 +504,14 @@ namespace EvneFen
                                             '" + vade + @"',
                                             '" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                             '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
-                                            '" + cbOdemeSekli.Text + @"',
+                                            @odemesekli,
                                             '0',
                                               '" + islemtutar + @"',
                                             '" + GenelServis.KullaniciSubeAdi + @"',
                                              " + GenelServis.KullaniciIdLogin + @",
                                             '" + gelentip + @"'
                                           );";
-                GenelServis.calistir(string2);
+                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
 
                 if (Application.OpenForms["CariHesaplar"] != null)
@@ -542,7 +542,7 @@ namespace EvneFen
                                             '" + vade + @"',
                                             '" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                             '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
-                                            '" + cbOdemeSekli.Text + @"',
+                                            @odemesekli,
                                             '" + islemtutar + @"',
                                             '0',
                                             '" + GenelServis.KullaniciSubeAdi + @"',
@@ -550,7 +550,7 @@ namespace EvneFen
                                             '" + gelentip + @"' 
                                           );";
 
-                GenelServis.calistir(string2);
+                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
 
                 if (Application.OpenForms["CariHesaplar"] != null)
@@ -582,14 +582,14 @@ namespace EvneFen
                                             '" + vade + @"',
                                             '" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                             '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
-                                            '" + cbOdemeSekli.Text + @"',
+                                            @odemesekli,
                                              '" + islemtutar + @"',
                                               '" + tahsiledilen + @"',
                                             '" + GenelServis.KullaniciSubeAdi + @"',
                                              " + GenelServis.KullaniciIdLogin + @",
                                             '" + gelentip + @"'
                                           );";
-                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(string2));
+                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                 GenelServis.trTR();
 
                 #region Kasaya kaydet
@@ -614,7 +614,7 @@ namespace EvneFen
                                                           (
                                                             '" + cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Giriş',
                                                            '" + tahsiledilen + @"',
                                                              '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -624,7 +624,7 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3));
+                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
@@ -652,7 +652,7 @@ namespace EvneFen
                                                           (
                                                   '" + cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Giriş',
                                                            '" + tahsiledilen + @"',
                                                              '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -662,7 +662,7 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3));
+                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
@@ -777,6 +777,7 @@ namespace EvneFen
                 {
                     yenisec = true;
                     if (cari_isl_banka_isl_id != 0) GenelServis.calistir("delete from banka_isl where banka_isl_id=" + cari_isl_banka_isl_id);
+                    GenelServis.calistir("update cari_isl set cari_isl_banka_isl_id=0 where cari_isl_id=@id", new MySqlParameter("@id", gelencariislid));
                 }
             }
             if (cari_isl_kasa_isl_id != 0)
@@ -785,8 +786,12 @@ namespace EvneFen
                 {
                     yenisec = true;
                     if (cari_isl_kasa_isl_id != 0) GenelServis.calistir("delete from kasa_isl where kasa_isl_id=" + cari_isl_kasa_isl_id);
+                    GenelServis.calistir("update cari_isl set cari_isl_kasa_isl_id=0 where cari_isl_id=@id", new MySqlParameter("@id", gelencariislid));
                 }
             }
+            //kasa ya da banka hareketi olmayan işlem nakit ya da bankaya geçerse hareketi yeni yazılır
+            if ((cbOdemeSekli.Text == "Nakit" && cari_isl_kasa_isl_id == 0) || ((cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı") && cari_isl_banka_isl_id == 0))
+                yenisec = true;
             #endregion
 
             if (gelentip == 1) // tahsilat
@@ -800,13 +805,13 @@ namespace EvneFen
                                           `cari_isl_vadetarih`='" + vade + @"',
                                           `cari_isl_aciklama`='" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                           `cari_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
-                                          `cari_isl_odemesekli`='" + cbOdemeSekli.Text + @"',
+                                          `cari_isl_odemesekli`=@odemesekli,
                                           `cari_isl_borc`='0',
                                           `cari_isl_alacak`='" + islemtutar + @"',
                                           `cari_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                           `cari_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + @",
                                           `cari_isl_tip`='" + gelentip + @"' where  cari_isl_id=" + gelencariislid + @"";
-                GenelServis.calistir(string2);
+                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
                 if (yenisec == false)
                 {
@@ -816,14 +821,14 @@ namespace EvneFen
                         string string3 = @"update `kasa_isl` set 
                                                           `kasa_isl_kasa_id`='" + cbBankaKasa.SelectedValue + @"',
                                                           `kasa_isl_tarih`='" + tarih + @"',
-                                                          `kasa_isl_odemesekli`='" + cbOdemeSekli.Text + @"',
+                                                          `kasa_isl_odemesekli`=@odemesekli,
                                                           `kasa_isl_tip`='Giriş',
                                                           `kasa_isl_tutar`='" + islemtutar + @"',
                                                           `kasa_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                                           `kasa_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                           `kasa_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                           `kasa_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where kasa_isl_id=" + cari_isl_kasa_isl_id + "";
-                        GenelServis.calistir(string3);
+                        GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
 
                     }
@@ -833,14 +838,14 @@ namespace EvneFen
                         string string4 = @"update `banka_isl` set
                                                               `banka_isl_banka_id`='" + cbBankaKasa.SelectedValue + @"',
                                                               `banka_isl_tarih`='" + tarih + @"',
-                                                              `banka_isl_odemesekli`='" + cbOdemeSekli.Text + @"',
+                                                              `banka_isl_odemesekli`=@odemesekli,
                                                               `banka_isl_tip`='Giriş',
                                                               `banka_isl_tutar`='" + islemtutar + @"',
                                                               `banka_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                                               `banka_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                               `banka_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                               `banka_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where banka_isl_id=" + cari_isl_banka_isl_id + @"";
-                        GenelServis.calistir(string4);
+                        GenelServis.calistir(string4, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
                     }
                 }
@@ -866,7 +871,7 @@ namespace EvneFen
                                                           (
                                                             '" + cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Giriş',
                                                            '" + islemtutar + @"',
                                                              '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -876,7 +881,7 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(string5));
+                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(string5, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
@@ -905,7 +910,7 @@ namespace EvneFen
                                                           (
                                                   '" + cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Giriş',
                                                            '" + islemtutar + @"',
                                                              '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -915,7 +920,7 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(string6));
+                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(string6, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
@@ -943,13 +948,13 @@ namespace EvneFen
                                           `cari_isl_vadetarih`='" + vade + @"',
                                           `cari_isl_aciklama`='" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                           `cari_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
-                                          `cari_isl_odemesekli`='" + cbOdemeSekli.Text + @"',
+                                          `cari_isl_odemesekli`=@odemesekli,
                                           `cari_isl_borc`='" + islemtutar + @"',
                                           `cari_isl_alacak`='0',
                                           `cari_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                           `cari_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + @",
                                           `cari_isl_tip`='" + gelentip + @"' where  cari_isl_id=" + gelencariislid + @"";
-                GenelServis.calistir(string2);
+                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
                 if (yenisec == false)
                 {
@@ -959,14 +964,14 @@ namespace EvneFen
                         string string3 = @"update `kasa_isl` set 
                                                           `kasa_isl_kasa_id`='" + cbBankaKasa.SelectedValue + @"',
                                                           `kasa_isl_tarih`='" + tarih + @"',
-                                                          `kasa_isl_odemesekli`='" + cbOdemeSekli.Text + @"',
+                                                          `kasa_isl_odemesekli`=@odemesekli,
                                                           `kasa_isl_tip`='Çıkış',
                                                           `kasa_isl_tutar`='" + islemtutar + @"',
                                                           `kasa_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                                           `kasa_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                           `kasa_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                           `kasa_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where kasa_isl_id=" + cari_isl_kasa_isl_id + "";
-                        GenelServis.calistir(string3);
+                        GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
                     }
                     else if (cbOdemeSekli.Text == "Kredi Kartı" || cbOdemeSekli.Text == "Havale") //Kredi Kartı
@@ -975,14 +980,14 @@ namespace EvneFen
                         string string4 = @"update `banka_isl` set
                                                               `banka_isl_banka_id`='" + cbBankaKasa.SelectedValue + @"',
                                                               `banka_isl_tarih`='" + tarih + @"',
-                                                              `banka_isl_odemesekli`='" + cbOdemeSekli.Text + @"',
+                                                              `banka_isl_odemesekli`=@odemesekli,
                                                               `banka_isl_tip`='Çıkış',
                                                               `banka_isl_tutar`='" + islemtutar + @"',
                                                               `banka_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                                               `banka_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                               `banka_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                               `banka_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where banka_isl_id=" + cari_isl_banka_isl_id + @"";
-                        GenelServis.calistir(string4);
+                        GenelServis.calistir(string4, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
                     }
 
@@ -1009,7 +1014,7 @@ namespace EvneFen
                                                           (
                                                             '" + cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Çıkış',
                                                            '" + islemtutar + @"',
                                                              '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -1019,7 +1024,7 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(string5));
+                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(string5, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
@@ -1048,7 +1053,7 @@ namespace EvneFen
                                                           (
                                                   '" + cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Çıkış',
                                                            '" + islemtutar + @"',
                                                              '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -1058,7 +1063,7 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(string6));
+                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(string6, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
@@ -1083,13 +1088,13 @@ namespace EvneFen
                                           `cari_isl_vadetarih`='" + vade + @"',
                                           `cari_isl_aciklama`='" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                           `cari_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
-                                          `cari_isl_odemesekli`='" + cbOdemeSekli.Text + @"',
+                                          `cari_isl_odemesekli`=@odemesekli,
                                           `cari_isl_borc`='0',
                                           `cari_isl_alacak`='" + islemtutar + @"',
                                           `cari_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                           `cari_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + @",
                                           `cari_isl_tip`='" + gelentip + @"' where  cari_isl_id=" + gelencariislid + @"";
-                GenelServis.calistir(string2);
+                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
 
                 if (Application.OpenForms["CariHesaplar"] != null)
@@ -1107,14 +1112,14 @@ namespace EvneFen
                                           `cari_isl_vadetarih`='" + vade + @"',
                                           `cari_isl_aciklama`='" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                           `cari_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
-                                          `cari_isl_odemesekli`='" + cbOdemeSekli.Text + @"',
+                                          `cari_isl_odemesekli`=@odemesekli,
                                           `cari_isl_borc`='" + islemtutar + @"',
                                           `cari_isl_alacak`='0',
                                           `cari_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                           `cari_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + @",
                                           `cari_isl_tip`='" + gelentip + @"' where  cari_isl_id=" + gelencariislid + @"";
 
-                GenelServis.calistir(string2);
+                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
 
                 if (Application.OpenForms["CariHesaplar"] != null)
@@ -1132,13 +1137,13 @@ namespace EvneFen
                                           `cari_isl_vadetarih`='" + vade + @"',
                                           `cari_isl_aciklama`='" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
                                           `cari_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
-                                          `cari_isl_odemesekli`='" + cbOdemeSekli.Text + @"',
+                                          `cari_isl_odemesekli`=@odemesekli,
                                           `cari_isl_borc`='" + islemtutar + @"',
                                           `cari_isl_alacak`='" + tahsiledilen + @"',
                                           `cari_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                           `cari_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + @",
                                           `cari_isl_tip`='" + gelentip + @"' where  cari_isl_id=" + gelencariislid + @"";
-                GenelServis.calistir(string2);
+                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
 
                 #region Kasaya kaydet
@@ -1151,14 +1156,14 @@ namespace EvneFen
                         string conn3 = "update `kasa_isl` set " +
                                        "`kasa_isl_kasa_id`='" + cbBankaKasa.SelectedValue + "'," +
                                        "`kasa_isl_tarih`='" + tarih + "'," +
-                                       "`kasa_isl_odemesekli`='" + cbOdemeSekli.Text + "'," +
+                                       "`kasa_isl_odemesekli`=@odemesekli," +
                                        "`kasa_isl_tip`='Giriş'," +
                                        "`kasa_isl_tutar`='" + tahsiledilen + "'," +
                                        "`kasa_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"'," +
                                        "`kasa_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + "'," +
                                        "`kasa_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + "'," +
                                        "`kasa_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where kasa_isl_id=" + cari_isl_kasa_isl_id + "";
-                        GenelServis.calistir(conn3);
+                        GenelServis.calistir(conn3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
 
                     }
@@ -1168,14 +1173,14 @@ namespace EvneFen
                         string conn4 = "update `banka_isl` set" +
                                        "`banka_isl_banka_id`='" + cbBankaKasa.SelectedValue + "'," +
                                        "`banka_isl_tarih`='" + tarih + "'," +
-                                       "`banka_isl_odemesekli`='" + cbOdemeSekli.Text + "'," +
+                                       "`banka_isl_odemesekli`=@odemesekli," +
                                        "`banka_isl_tip`='Giriş'," +
                                        "`banka_isl_tutar`='" + tahsiledilen + "'," +
                                        "`banka_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"'," +
                                        "`banka_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + "'," +
                                        "`banka_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + "'," +
                                        "`banka_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where banka_isl_id=" + cari_isl_banka_isl_id + "";
-                        GenelServis.calistir(conn4);
+                        GenelServis.calistir(conn4, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
                     }
                 }
@@ -1201,7 +1206,7 @@ namespace EvneFen
                                                           (
                                                             '" + cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Giriş',
                                                            '" + tahsiledilen + @"',
                                                              '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -1211,7 +1216,7 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(string5));
+                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(string5, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
@@ -1240,7 +1245,7 @@ namespace EvneFen
                                                           (
                                                   '" + cbBankaKasa.SelectedValue + @"',
                                                             '" + tarih + @"',
-                                                            '" + cbOdemeSekli.Text + @"',
+                                                            @odemesekli,
                                                             'Giriş',
                                                            '" + tahsiledilen + @"',
                                                              '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
@@ -1250,7 +1255,7 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(string6));
+                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(string6, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();

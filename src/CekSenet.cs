@@ -330,13 +330,15 @@ namespace EvneFen
         private void accordionControlElement11_Click(object sender, EventArgs e)
         {
             // Opens the editor for the focused row's id. This reads the grid directly instead of
-            // ceksenet_id_secilen, so it works even before a row click.
+            // ceksenet_id_secilen, so it works even before a row click; an empty grid does nothing.
+            if (gridView1.RowCount == 0) return;
             GenelServis.FormCalistir(new EvneFen.CekSenetEkleDuzenle("Düzenle", Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ceksenet_id").ToString())));
 
         }
 
         private void accordionControlElement7_Click(object sender, EventArgs e)
         {
+            if (gridView1.RowCount == 0) return;
             if (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ceksenet_durumu").ToString()!= "Cirolu")
             {
                 if (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ceksenet_turu").ToString() == "Müşteri Evrağı")
@@ -378,6 +380,7 @@ namespace EvneFen
         {
             // Collection opens only for documents at the bank. Any other status does nothing and
             // shows no message.
+            if (gridView1.RowCount == 0) return;
             if (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ceksenet_durumu").ToString() == "Bankada")
                 GenelServis.FormCalistir(new EvneFen.CekIslemler("BankadanTahsil", "Bankadan Tahsil Et", "Tahsil Eden", "Banka ID", "Banka Seç", Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ceksenet_id").ToString())));
 
@@ -389,6 +392,7 @@ namespace EvneFen
             // The checks run in a fixed order, each with its own message: already at bank, then
             // endorsed, then not a customer document, then not waiting. Only a waiting customer
             // document reaches the form.
+            if (gridView1.RowCount == 0) return;
             if (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ceksenet_durumu").ToString() != "Bankada")
             {
                 if (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ceksenet_durumu").ToString() != "Cirolu")

@@ -298,7 +298,8 @@ namespace EvneFen
                 sfd.Dispose();
                 string dosya = yol;
                 byte[] dizi = Properties.Resources.Stok_Kartlari;
-                System.IO.File.WriteAllBytes(dosya, dizi);
+                try { System.IO.File.WriteAllBytes(dosya, dizi); }
+                catch (System.IO.IOException ex) { GenelServis.mesajBilgi("Uyarı", ex.Message, "ok"); return; }
                 ReadExcelFile(yol, this.gridView1, "Stok Kartları");
                 GenelServis.mesajBilgi("Bilgi", "Excel dosyası başarıyla dışarı çıkarıldı!", "ok");
             }

@@ -1,4 +1,5 @@
 using DevExpress.XtraEditors;
+using MySql.Data.MySqlClient;
 using System;
 using System.Data;
 using System.Linq;
@@ -33,6 +34,11 @@ namespace EvneFen
 
 
 
+            if (txtIslemTutari.Text == "")
+            {
+                MessageBox.Show("İşlem Tutarını Boş Bırakamazsınız.");
+                return;
+            }
             islemtutari = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
 
 
@@ -59,12 +65,12 @@ namespace EvneFen
                                                     '{islemtutari}',
                                                     '{dtTarih}',
                                                     '{txtAciklama.Text.Replace("'", "''")}',
-                                                    '{txtEvrakNo.Text}',
+                                                    @evrakno,
                                                            '{GenelServis.KullaniciSubeAdi}',
                                                             {GenelServis.KullaniciIdLogin}
                                                   );
                                                 ";
-             int gelenislemid = Convert.ToInt32(GenelServis.calistir(applicationSQLquery));
+             int gelenislemid = Convert.ToInt32(GenelServis.calistir(applicationSQLquery, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
             GenelServis.trTR();
 
             if (cbOdemeDurum.Text=="Ödendi")
@@ -96,7 +102,7 @@ namespace EvneFen
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
                                                              '{txtAciklama.Text.Replace("'", "''")}',
-                                                               '{txtEvrakNo.Text}',
+                                                               @evrakno,
                                                            '{GenelServis.KullaniciSubeAdi}',
                                                             {GenelServis.KullaniciIdLogin},
                                                             '{gelenislemid}'
@@ -104,7 +110,7 @@ namespace EvneFen
 
 
 
-                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
@@ -135,13 +141,13 @@ namespace EvneFen
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
                                                              '{txtAciklama.Text.Replace("'", "''")}',
-                                                               '{txtEvrakNo.Text}',
+                                                               @evrakno,
                                                            '{GenelServis.KullaniciSubeAdi}',
                                                             {GenelServis.KullaniciIdLogin},
                                                               '{gelenislemid}'
                                                           );";
 
-                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
@@ -183,6 +189,11 @@ namespace EvneFen
 
 
 
+            if (txtIslemTutari.Text == "")
+            {
+                MessageBox.Show("İşlem Tutarını Boş Bırakamazsınız.");
+                return;
+            }
             islemtutari = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
 
             GenelServis.enGB();
@@ -193,11 +204,11 @@ namespace EvneFen
                                                   `gelirgider_isl_tutar`='{islemtutari}',
                                                   `gelirgider_isl_tarih`='{dtTarih}',
                                                   `gelirgider_isl_aciklama`='{txtAciklama.Text.Replace("'", "''")}',
-                                                  `gelirgider_isl_evrakno`='{txtEvrakNo.Text}',
+                                                  `gelirgider_isl_evrakno`=@evrakno,
                                                   `gelirgider_isl_subeAdi`='{GenelServis.KullaniciSubeAdi}',
                                                   `gelirgider_isl_kullanici_id`={GenelServis.KullaniciIdLogin} where gelirgider_isl_id={GelirGiderIslemId}";
 
-            GenelServis.calistir(gelen_islsupdate);
+            GenelServis.calistir(gelen_islsupdate, new MySqlParameter("@evrakno", txtEvrakNo.Text));
             GenelServis.trTR();
 
             if (secimdurum == cbOdemeDurum.Text)
@@ -207,7 +218,7 @@ namespace EvneFen
                     if (chkKasaIsle.Checked == true)
                     {
                         int isl_cvp_sonuc = 0;
-                        if (cbOdemeSekli.Text == secimodemesekli)
+                        if (cbOdemeSekli.Text == secimodemesekli && (gelirgider_isl_kasa_isl_id != 0 || gelirgider_isl_banka_isl_id != 0))
                         {//ödeme şekli güncellenmemiş tutar veya açıklama güncellemiş olabilir
                             if (cbOdemeSekli.Text == "Nakit")
                             {
@@ -219,11 +230,11 @@ namespace EvneFen
                                                           `kasa_isl_tip`='{cbTip.Text}',
                                                           `kasa_isl_tutar`='{islemtutari}',
                                                           `kasa_isl_aciklama`= '{txtAciklama.Text.Replace("'", "''")}',
-                                                          `kasa_isl_evrakno`= '{txtEvrakNo.Text}',
+                                                          `kasa_isl_evrakno`= @evrakno,
                                                           `kasa_isl_subeAdi`='{GenelServis.KullaniciSubeAdi}',
                                                           `kasa_isl_kullanici_id`={GenelServis.KullaniciIdLogin}  where
                                                           `kasa_isl_gelirgider_isl_id`= '{GelirGiderIslemId}'";//islemin kendi id si
-                                GenelServis.calistir(sorguislcvp);
+                                GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text));
                                 GenelServis.trTR();
                             }
                             else if (cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı")
@@ -236,16 +247,16 @@ namespace EvneFen
                                                           `banka_isl_tip`='{cbTip.Text}',
                                                           `banka_isl_tutar`='{islemtutari}',
                                                           `banka_isl_aciklama`= '{txtAciklama.Text.Replace("'", "''")}',
-                                                          `banka_isl_evrakno`='{txtEvrakNo.Text}',
+                                                          `banka_isl_evrakno`=@evrakno,
                                                           `banka_isl_subeAdi`='{GenelServis.KullaniciSubeAdi}',
                                                           `banka_isl_kullanici_id`= {GenelServis.KullaniciIdLogin} where
                                                           `banka_isl_gelirgider_isl_id` = '{GelirGiderIslemId}'";//islemin kendi id si
-                                GenelServis.calistir(sorguislcvp);
+                                GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text));
                                 GenelServis.trTR();
                             }
                         }
                         else
-                        {// önceki seçimle farklı seçim yapılmış,oluhan duruma göre iki ihtimal var.değiştirilmiş olan modesekline kaydediyor
+                        {// önceki seçimle farklı seçim yapılmış ya da kasa/banka hareketi yok,oluhan duruma göre iki ihtimal var.değiştirilmiş olan modesekline kaydediyor
                             if (cbOdemeSekli.Text == "Nakit")
                             {    //kasa ödeme şekli nakit olana kaydediyor
                                 if (gelirgider_isl_banka_isl_id != 0)
@@ -276,14 +287,14 @@ namespace EvneFen
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
                                                              '{txtAciklama.Text.Replace("'", "''")}',
-                                                               '{txtEvrakNo.Text}',
+                                                               @evrakno,
                                                            '{GenelServis.KullaniciSubeAdi}',
                                                             {GenelServis.KullaniciIdLogin},
                                                             '{GelirGiderIslemId}'
                                                           );";
 
 
-                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                                 GenelServis.trTR();
 
                                 GenelServis.enGB();
@@ -297,6 +308,10 @@ namespace EvneFen
                                 if (gelirgider_isl_kasa_isl_id != 0)
                                 {
                                     GenelServis.calistir("delete from kasa_isl where kasa_isl_id=" + gelirgider_isl_kasa_isl_id);
+                                }
+                                if (gelirgider_isl_banka_isl_id != 0)
+                                {
+                                    GenelServis.calistir("delete from banka_isl where banka_isl_id=@id", new MySqlParameter("@id", gelirgider_isl_banka_isl_id));
                                 }
                                 GenelServis.enGB();
                                 string sorguislcvp = $@"INSERT INTO `banka_isl` (
@@ -319,13 +334,13 @@ namespace EvneFen
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
                                                              '{txtAciklama.Text.Replace("'", "''")}',
-                                                               '{txtEvrakNo.Text}',
+                                                               @evrakno,
                                                            '{GenelServis.KullaniciSubeAdi}',
                                                             {GenelServis.KullaniciIdLogin},
                                                               '{GelirGiderIslemId}'
                                                           );";
 
-                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                                 GenelServis.trTR();
                                 GenelServis.enGB();
                                 string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc},gelirgider_isl_kasa_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
@@ -390,13 +405,13 @@ namespace EvneFen
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
                                                              '{txtAciklama.Text.Replace("'", "''")}',
-                                                               '{txtEvrakNo.Text}',
+                                                               @evrakno,
                                                            '{GenelServis.KullaniciSubeAdi}',
                                                             {GenelServis.KullaniciIdLogin},
                                                             '{GelirGiderIslemId}'
                                                           );";
 
-                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                             GenelServis.trTR();
 
                             GenelServis.enGB();
@@ -428,13 +443,13 @@ namespace EvneFen
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
                                                              '{txtAciklama.Text.Replace("'", "''")}',
-                                                               '{txtEvrakNo.Text}',
+                                                               @evrakno,
                                                            '{GenelServis.KullaniciSubeAdi}',
                                                             {GenelServis.KullaniciIdLogin},
                                                               '{GelirGiderIslemId}'
                                                           );";
 
-                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp));
+                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                             GenelServis.trTR();
 
                             GenelServis.enGB();
@@ -560,7 +575,7 @@ namespace EvneFen
             cbBankaKasa.DataSource = ds.Tables["tablo"];
             cbBankaKasa.DisplayMember = "kasa_ad";
             cbBankaKasa.ValueMember = "kasa_id";
-            cbBankaKasa.SelectedIndex = 0;
+            cbBankaKasa.SelectedIndex = cbBankaKasa.Items.Count > 0 ? 0 : -1;
             cbBankaKasa.Visible = true;
             lblKasaBanka.Visible = true;
             lblKasaBanka.Text = "Kasa";
@@ -572,7 +587,7 @@ namespace EvneFen
             cbBankaKasa.DataSource = ds.Tables["tablo"];
             cbBankaKasa.DisplayMember = "banka_ad";
             cbBankaKasa.ValueMember = "banka_id";
-            cbBankaKasa.SelectedIndex = 0;
+            cbBankaKasa.SelectedIndex = cbBankaKasa.Items.Count > 0 ? 0 : -1;
             cbBankaKasa.Visible = true;
             lblKasaBanka.Visible = true;
             lblKasaBanka.Text = "Banka";

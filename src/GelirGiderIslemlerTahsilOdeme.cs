@@ -337,9 +337,8 @@ namespace EvneFen
             cbBankaKasa.DataSource = dsKasa.Tables["tablo"];
             cbBankaKasa.DisplayMember = "kasa_ad";
             cbBankaKasa.ValueMember = "kasa_id";
-            // Needs at least one kasa row for the user's branch. Setting index 0 on an empty list
-            // throws ArgumentOutOfRangeException.
-            cbBankaKasa.SelectedIndex = 0;
+            // With no kasa row for the user's branch nothing is selected.
+            cbBankaKasa.SelectedIndex = cbBankaKasa.Items.Count > 0 ? 0 : -1;
 
             cbBankaKasa.Visible = true;
             lblKasaBanka.Visible = true;
@@ -353,9 +352,8 @@ namespace EvneFen
             cbBankaKasa.DataSource = dsBanka.Tables["tablo"];
             cbBankaKasa.DisplayMember = "banka_ad";
             cbBankaKasa.ValueMember = "banka_id";
-            // Needs at least one banka row for the user's branch. Setting index 0 on an empty list
-            // throws ArgumentOutOfRangeException.
-            cbBankaKasa.SelectedIndex = 0;
+            // With no banka row for the user's branch nothing is selected.
+            cbBankaKasa.SelectedIndex = cbBankaKasa.Items.Count > 0 ? 0 : -1;
 
             cbBankaKasa.Visible = true;
             lblKasaBanka.Visible = true;

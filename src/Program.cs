@@ -39,6 +39,7 @@ namespace EvneFen
                 MessageBox.Show("Beklenmeyen bir sistem hatası buldu.Yapılandırma sistemi tekrar düzenlendi.Program ayarlarınızı yeniden yapılandırınız.", "Sistem", MessageBoxButtons.OK, MessageBoxIcon.Information);
 
                 Application.Restart();
+                return;
             }
 
 

@@ -296,7 +296,8 @@ namespace EvneFen
         {
             // A refund is offered only when something was paid on this instalment, that is
             // remaining is below its amount. Example: amount 500, remaining 300 allows a refund;
-            // remaining 500 does not.
+            // remaining 500 does not. An empty schedule does nothing.
+            if (gridView2.RowCount == 0) return;
             if (Convert.ToDouble(gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "taksit_isl_kalantutar").ToString()) < Convert.ToDouble(gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "taksit_isl_taksittutar").ToString()))
                 GenelServis.FormCalistir(new TaksitlerTaksitTahsilIade(Convert.ToInt32(gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "taksit_isl_id").ToString()), TipId, true));
             else
@@ -309,7 +310,8 @@ namespace EvneFen
         private void btnTahsilOdemeYap_Click(object sender, EventArgs e)
         {
             // Collect or pay is offered only while some amount remains; at 0 or below the
-            // instalment counts as paid.
+            // instalment counts as paid. An empty schedule does nothing.
+            if (gridView2.RowCount == 0) return;
             if (Convert.ToDouble(gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "taksit_isl_kalantutar").ToString()) > 0)
                 GenelServis.FormCalistir(new TaksitlerTaksitTahsilIade(Convert.ToInt32(gridView2.GetRowCellValue(gridView2.FocusedRowHandle, "taksit_isl_id").ToString()), TipId, false));
             else

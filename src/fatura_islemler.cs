@@ -66,9 +66,8 @@ namespace EvneFen
 
         private void secilencaribilgileridoldur(string secilenCariIdGelen) 
         { 
-            // The id is stored before the query. It is kept even if no customer row is found.
-            ckb.cari_id = secilenCariIdGelen; 
-            string s = "select * from cari_kart where cari_id='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_id) + "'"; 
+            // The id is stored only with its customer row; with none found, ckb keeps the previous customer.
+            string s = "select * from cari_kart where cari_id='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(secilenCariIdGelen) + "'"; 
             System.Data.DataSet ds = new System.Data.DataSet(); 
             ds = GenelServis.goster(s, false); 
             // With no matching row, the form fields and the other customer details keep their

@@ -15,11 +15,10 @@ namespace EvneFen
         /// </summary>
         void secilencaribilgileridoldur(string secilenCariIdGelen)
         {
-            // The id is stored before the lookup, so if no row matches, only cari_id changes and
-            // every other ckb field and form field keeps what the previous selection left.
-            ckb.cari_id = secilenCariIdGelen;
+            // The id is stored only with its row, so if no row matches, every ckb field and form
+            // field keeps what the previous selection left.
             // The id is escaped because it is placed inside a quoted SQL literal.
-            var cmd4sor = "select * from cari_kart where cari_id='" + MySqlHelper.EscapeString(ckb.cari_id) + "'";
+            var cmd4sor = "select * from cari_kart where cari_id='" + MySqlHelper.EscapeString(secilenCariIdGelen) + "'";
             DataSet ds4sor = new DataSet();
             ds4sor = GenelServis.goster(cmd4sor, false);
 

@@ -115,5 +115,23 @@ namespace EvneFen.Tests
             Assert.Equal(new object[] { "Çay", "Kola" }, Sorgu("select cti_urunad from cafetakip_islemler where ct_masabolum='Salon' order by cti_id").Rows.Cast<DataRow>().Select(r => r[0]));
             Assert.Equal(2, Ortam.Al<GridView>(masa, "gridView1").RowCount);
         }
+
+        [Fact]
+        public void TableCountsComeFromTheUsersBranchAndABranchWithoutSectionsOpensEmpty()
+        {
+            Form1 anaForm = Ortam.GirisYap();
+            GenelServis.calistir("delete from cafe_ayar; insert into cafe_ayar (ca_subeAdi, ca_masaBolum, ca_masaAdet) values ('Başka', 'Salon', 3), ('Başka', 'Teras', 2), ('Merkez', 'Salon', 10), ('Merkez', 'Teras', 4)");
+            CafeTakip cafe = CafeAc(anaForm);
+            XtraTabControl xtb = Ortam.Al<XtraTabControl>(cafe, "xtb");
+            xtb.SelectedTabPageIndex = 1;
+            Assert.Equal(new[] { 10, 4 }, xtb.TabPages.Cast<TabPage>().Select(t => t.Controls[0].Controls.Count));
+            cafe.Close();
+
+            GenelServis.calistir("delete from cafe_ayar where ca_subeAdi='Merkez'");
+            cafe = CafeAc(anaForm);
+            Assert.Empty(Ortam.Al<XtraTabControl>(cafe, "xtb").TabPages.Cast<TabPage>());
+            cafe.Close();
+            Assert.Null(Application.OpenForms["CafeTakip"]);
+        }
     }
 }

@@ -84,6 +84,7 @@ namespace EvneFen.Tests
             Form1 anaForm = Ortam.GirisYap();
             Tanimlar();
             int cari = CariEkle();
+            GenelServis.calistir("update cari_kart set cari_resim='/tmp/evnefen-yok.jpg'");
             CariHesaplar liste = ListeyiAc(anaForm);
             Tikla(liste, "btnCariDuzenle");
             var kart = Acik<CariHesaplarCariEkle>();
@@ -102,6 +103,7 @@ namespace EvneFen.Tests
             Assert.Equal(2500, r["cari_risklimit"]);
             Assert.Equal(1, r["cari_riskislem"]);
             Assert.Equal(1, r["cari_varsayilankasa"]);
+            Assert.Equal("/tmp/evnefen-yok.jpg", r["cari_resim"]);
             Assert.Equal("Demir ve Oğulları", Ortam.Al<GridView>(liste, "gridView1").GetRowCellValue(0, "cari_unvan"));
         }
 
@@ -189,6 +191,20 @@ namespace EvneFen.Tests
             Assert.Equal(1500m, b["banka_isl_tutar"]);
             Assert.Equal("Giriş", b["banka_isl_tip"]);
             Assert.Equal(1, Sorgu("select * from cari_isl").Rows.Count);
+
+            Tikla(liste, "btnIslemDuzenle");
+            islem = Acik<CariHesaplarCariIslemlerEkleDuzenle>();
+            Ortam.Al<ComboBoxEdit>(islem, "cbOdemeSekli").Text = "Çek";
+            Tikla(islem, "btnGuncelle");
+            Assert.Equal("0|0|0", Sorgu("select concat(cari_isl_banka_isl_id, '|', (select count(*) from banka_isl), '|', (select count(*) from kasa_isl)) from cari_isl").Rows[0][0]);
+
+            Tikla(liste, "btnIslemDuzenle");
+            islem = Acik<CariHesaplarCariIslemlerEkleDuzenle>();
+            Ortam.Al<ComboBoxEdit>(islem, "cbOdemeSekli").Text = "Nakit";
+            Tikla(islem, "btnGuncelle");
+            DataRow k = Sorgu("select * from kasa_isl").Rows[0];
+            Assert.Equal(k["kasa_isl_id"], Sorgu("select cari_isl_kasa_isl_id from cari_isl").Rows[0][0]);
+            Assert.Equal(1500m, k["kasa_isl_tutar"]);
         }
 
         [Fact]
@@ -320,6 +336,29 @@ namespace EvneFen.Tests
 
             Assert.Equal("Kaya AŞ", listelenen);
             Assert.Equal(Convert.ToInt32(Sorgu("select cari_id from cari_kart where cari_unvan='Kaya AŞ'").Rows[0][0]), secilen);
+        }
+
+        [Fact]
+        public void NonWholeDueDaysOrRiskLimitIsRefusedAndNoCashBoxOrBankSavesNone()
+        {
+            Form1 anaForm = Ortam.GirisYap();
+            GenelServis.calistir("insert into cari_grup (grupAd, carigrup_subeAdi) values ('Müşteriler', 'Merkez')");
+            CariHesaplar liste = ListeyiAc(anaForm);
+            Ortam.Mesajlar(() => Tikla(liste, "btnYeniCari"));
+            var kart = Acik<CariHesaplarCariEkle>();
+            Ortam.Al<TextEdit>(kart, "txtUnvan").Text = "Demir Ltd";
+            Ortam.Al<TextEdit>(kart, "txtVadeGunu").Text = "";
+            var bos = Ortam.Mesajlar(() => Tikla(kart, "btnKaydet"));
+            Ortam.Al<TextEdit>(kart, "txtVadeGunu").Text = "30";
+            Ortam.Al<TextEdit>(kart, "txtRiskLimit").Text = "1500,50";
+            var kesirli = Ortam.Mesajlar(() => Tikla(kart, "btnKaydet"));
+
+            Assert.Equal(new[] { "Hatalı Değer: Vade günü ve risk limiti tam sayı olmalıdır." }, bos);
+            Assert.Equal(bos, kesirli);
+            Assert.Equal(0, Sorgu("select * from cari_kart").Rows.Count);
+            Ortam.Al<TextEdit>(kart, "txtRiskLimit").Text = "1500";
+            Ortam.Mesajlar(() => Tikla(kart, "btnKaydet"));
+            Assert.Equal("30|1500|0|0", Sorgu("select concat(cari_vadegunu, '|', cari_risklimit, '|', cari_varsayilankasa, '|', cari_varsayilanbanka) from cari_kart").Rows[0][0]);
         }
     }
 }

@@ -151,5 +151,17 @@ namespace EvneFen.Tests
             Ortam.Cagir(ekran, "gridView1_RowClick", null, new RowClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), 0));
             Assert.Equal(beklenen, durum());
         }
+
+        [Fact]
+        public void WithNoDocumentsTheDocumentButtonsDoNothing()
+        {
+            CekSenet ekran = Ac();
+
+            foreach (string buton in new[] { "btnDüzelt", "btnCiroEt", "btnTahsilEt", "btnCekBankayaVer" })
+                Assert.Empty(Ortam.Mesajlar(() => Ortam.Tikla(Ortam.Al<AccordionControlElement>(ekran, buton))));
+
+            Assert.Empty(Application.OpenForms.OfType<CekSenetEkleDuzenle>());
+            Assert.Empty(Application.OpenForms.OfType<CekIslemler>());
+        }
     }
 }

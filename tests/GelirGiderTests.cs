@@ -163,6 +163,11 @@ namespace EvneFen.Tests
             Assert.Equal("Kasa Toplamı : 0,00", Toplam);
 
             form = Duzenle();
+            Ortam.Al<ComboBoxEdit>(form, "cbOdemeSekli").Text = "Havale";
+            Tikla(form, "btnGuncelle");
+            Assert.Equal("1|Havale", Tablo("select concat(count(*), '|', max(banka_isl_odemesekli)) from banka_isl").Rows[0][0]);
+
+            form = Duzenle();
             Assert.Equal("Ziraat", Ortam.Al<ComboBox>(form, "cbBankaKasa").Text);
             Ortam.Al<ComboBoxEdit>(form, "cbOdemeDurum").Text = "Ödenecek";
             Tikla(form, "btnGuncelle");
@@ -176,6 +181,53 @@ namespace EvneFen.Tests
             g = Tablo("select * from gelirgider_isl").Rows[0];
             Assert.Equal(g["gelirgider_isl_kasa_isl_id"], Tablo("select * from kasa_isl").Rows[0]["kasa_isl_id"]);
             Assert.Equal("Kasa Toplamı : 100,00", Toplam);
+        }
+
+        [Fact]
+        public void EmptyAmountIsRefusedAndADocumentNumberWithAQuoteIsSaved()
+        {
+            Hazirla();
+            Form form = Tikla(liste, "btnYeniGelir", "GelirGiderIslemlerEkleDuzenle");
+            Doldur(form, "", "Ödendi", "Nakit");
+            var mesajlar = Ortam.Mesajlar(() => Ortam.Tikla(Ortam.Al<Control>(form, "btnKaydet")));
+            Assert.Contains(mesajlar, m => m.Contains("İşlem Tutarını Boş Bırakamazsınız"));
+            Assert.Equal(0, Tablo("select * from gelirgider_isl").Rows.Count);
+
+            Ortam.Al<TextEdit>(form, "txtIslemTutari").Text = "100";
+            Ortam.Al<TextEdit>(form, "txtEvrakNo").Text = "A'1";
+            Tikla(form, "btnKaydet");
+            Assert.Equal("A'1|A'1", Tablo("select concat(gelirgider_isl_evrakno, '|', kasa_isl_evrakno) from gelirgider_isl, kasa_isl").Rows[0][0]);
+        }
+
+        [Fact]
+        public void TickingTheBoxOnAPaidEntrySavedWithoutItWritesItsMovement()
+        {
+            Hazirla();
+            Form form = Tikla(liste, "btnYeniGelir", "GelirGiderIslemlerEkleDuzenle");
+            Doldur(form, "100", "Ödendi", "Nakit");
+            Ortam.Al<CheckEdit>(form, "chkKasaIsle").Checked = false;
+            Tikla(form, "btnKaydet");
+            Assert.Equal(0, Tablo("select * from kasa_isl").Rows.Count);
+
+            form = Duzenle();
+            Ortam.Al<CheckEdit>(form, "chkKasaIsle").Checked = true;
+            Tikla(form, "btnGuncelle");
+            Assert.Equal(Tablo("select gelirgider_isl_kasa_isl_id from gelirgider_isl").Rows[0][0], Tablo("select kasa_isl_id from kasa_isl").Rows[0][0]);
+            Assert.Equal("Kasa Toplamı : 100,00", Toplam);
+        }
+
+        [Fact]
+        public void WithoutACashBoxTheEntryAndCollectFormsOpenWithNoneChosen()
+        {
+            anaForm = Ortam.GirisYap();
+            liste = (GelirGider)Ac("Gelir Gider");
+            Form form = Tikla(liste, "btnYeniGelir", "GelirGiderIslemlerEkleDuzenle");
+            Assert.Equal(-1, Ortam.Al<ComboBox>(form, "cbBankaKasa").SelectedIndex);
+            Doldur(form, "50", "Ödenecek", "Nakit");
+            Tikla(form, "btnKaydet");
+
+            Form tahsil = Tikla(liste, "btnTahsilOdeme", "GelirGiderIslemlerTahsilOdeme");
+            Assert.Equal(-1, Ortam.Al<ComboBox>(tahsil, "cbBankaKasa").SelectedIndex);
         }
     }
 }

@@ -254,5 +254,15 @@ namespace EvneFen.Tests
             }
             finally { temizle(); }
         }
+
+        [Fact]
+        public void WithNoPlansCollectAndRefundDoNothing()
+        {
+            Taksitler ekran = Ac(Ortam.GirisYap());
+
+            Assert.Empty(Ortam.Mesajlar(() => Tikla(ekran, "btnTahsilOdemeYap")));
+            Assert.Empty(Ortam.Mesajlar(() => Tikla(ekran, "btnIadeEt")));
+            Assert.Empty(Application.OpenForms.OfType<TaksitlerTaksitTahsilIade>());
+        }
     }
 }
