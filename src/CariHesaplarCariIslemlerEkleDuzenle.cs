@@ -252,7 +252,7 @@ namespace EvneFen
                 #region Kasaya Kaydetme
 
                 GenelServis.enGB();
-                string string2 = @"INSERT INTO `cari_isl` (
+                string cariIslSorgu = @"INSERT INTO `cari_isl` (
                                           `cari_isl_cari_id`,
                                           `cari_isl_tarih`,
                                           `cari_isl_vadetarih`,
@@ -279,12 +279,12 @@ namespace EvneFen
                                              "+ GenelServis.KullaniciIdLogin + @",
                                             '"+ gelentip + @"'
                                           );";
-                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                 GenelServis.trTR();
                 if (cbOdemeSekli.Text == "Nakit")
                 {
                     GenelServis.enGB();
-                    string string3 = @"INSERT INTO `kasa_isl` (
+                    string kasaIslSorgu = @"INSERT INTO `kasa_isl` (
                                                           `kasa_isl_kasa_id`,
                                                           `kasa_isl_tarih`,
                                                           `kasa_isl_odemesekli`,
@@ -311,18 +311,18 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string conn10 = "update cari_isl set cari_isl_kasa_isl_id = "+ kasa_isl_id3 + " where cari_isl_id = "+ cari_isl_id2 + "" ?? "";
-                    GenelServis.calistir(conn10);
+                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = "+ kasa_isl_id3 + " where cari_isl_id = "+ cari_isl_id2 + "" ?? "";
+                    GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
                 else if (cbOdemeSekli.Text == "Kredi Kartı" || cbOdemeSekli.Text == "Havale") //Kredi Kartı
                 {
                     GenelServis.enGB();
-                    string string3 = @"INSERT INTO `banka_isl` (
+                    string bankaIslSorgu = @"INSERT INTO `banka_isl` (
                                                               `banka_isl_banka_id`,
                                                               `banka_isl_tarih`,
                                                               `banka_isl_odemesekli`,
@@ -349,12 +349,12 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string conn10 = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
-                    GenelServis.calistir(conn10);
+                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
+                    GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
                 #endregion
@@ -370,7 +370,7 @@ namespace EvneFen
                 #region Kasadan Kaydetme
 
                 GenelServis.enGB();
-                string string2 = @"INSERT INTO `cari_isl` (
+                string cariIslSorgu = @"INSERT INTO `cari_isl` (
                                           `cari_isl_cari_id`,
                                           `cari_isl_tarih`,
                                           `cari_isl_vadetarih`,
@@ -397,12 +397,12 @@ namespace EvneFen
                                              " + GenelServis.KullaniciIdLogin + @",
                                             '" + gelentip + @"'
                                           );";
-                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                 GenelServis.trTR();
                 if (cbOdemeSekli.Text == "Nakit")
                 {
                     GenelServis.enGB();
-                    string string3 = @"INSERT INTO `kasa_isl` (
+                    string kasaIslSorgu = @"INSERT INTO `kasa_isl` (
                                                           `kasa_isl_kasa_id`,
                                                           `kasa_isl_tarih`,
                                                           `kasa_isl_odemesekli`,
@@ -429,18 +429,18 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string conn10 = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
-                    GenelServis.calistir(conn10);
+                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
+                    GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
                 else if (cbOdemeSekli.Text == "Kredi Kartı" || cbOdemeSekli.Text == "Havale") //Kredi Kartı
                 {
                     GenelServis.enGB();
-                    string string3 = @"INSERT INTO `banka_isl` (
+                    string bankaIslSorgu = @"INSERT INTO `banka_isl` (
                                                               `banka_isl_banka_id`,
                                                               `banka_isl_tarih`,
                                                               `banka_isl_odemesekli`,
@@ -467,12 +467,12 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string conn10 = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
-                    GenelServis.calistir(conn10);
+                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
+                    GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
                 #endregion
@@ -484,7 +484,7 @@ namespace EvneFen
             else if (gelentip == 3) // cari alacaklandır
             {
                 GenelServis.enGB();
-                string string2 = @"INSERT INTO `cari_isl` (
+                string cariIslSorgu = @"INSERT INTO `cari_isl` (
                                           `cari_isl_cari_id`,
                                           `cari_isl_tarih`,
                                           `cari_isl_vadetarih`,
@@ -511,7 +511,7 @@ namespace EvneFen
                                              " + GenelServis.KullaniciIdLogin + @",
                                             '" + gelentip + @"'
                                           );";
-                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
 
                 if (Application.OpenForms["CariHesaplar"] != null)
@@ -522,7 +522,7 @@ namespace EvneFen
             else if (gelentip == 4) // cari Borçlandır
             {
                 GenelServis.enGB();
-                string string2 = @"INSERT INTO `cari_isl` (
+                string cariIslSorgu = @"INSERT INTO `cari_isl` (
                                           `cari_isl_cari_id`,
                                           `cari_isl_tarih`,
                                           `cari_isl_vadetarih`,
@@ -550,7 +550,7 @@ namespace EvneFen
                                             '" + gelentip + @"' 
                                           );";
 
-                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
 
                 if (Application.OpenForms["CariHesaplar"] != null)
@@ -562,7 +562,7 @@ namespace EvneFen
             else if (gelentip == 5) // stoksuz satis
             {
                 GenelServis.enGB();
-                string string2 = @"INSERT INTO `cari_isl` (
+                string cariIslSorgu = @"INSERT INTO `cari_isl` (
                                           `cari_isl_cari_id`,
                                           `cari_isl_tarih`,
                                           `cari_isl_vadetarih`,
@@ -589,7 +589,7 @@ namespace EvneFen
                                              " + GenelServis.KullaniciIdLogin + @",
                                             '" + gelentip + @"'
                                           );";
-                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                 GenelServis.trTR();
 
                 #region Kasaya kaydet
@@ -597,7 +597,7 @@ namespace EvneFen
                 if (cbOdemeSekli.Text == "Nakit")
                 {
                     GenelServis.enGB();
-                    string string3 = @"INSERT INTO `kasa_isl` (
+                    string kasaIslSorgu = @"INSERT INTO `kasa_isl` (
                                                           `kasa_isl_kasa_id`,
                                                           `kasa_isl_tarih`,
                                                           `kasa_isl_odemesekli`,
@@ -624,18 +624,18 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string conn10 = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
-                    GenelServis.calistir(conn10);
+                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
+                    GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
                 else if (cbOdemeSekli.Text == "Kredi Kartı" || cbOdemeSekli.Text == "Havale") //Kredi Kartı
                 {
                     GenelServis.enGB();
-                    string string3 = @"INSERT INTO `banka_isl` (
+                    string bankaIslSorgu = @"INSERT INTO `banka_isl` (
                                                               `banka_isl_banka_id`,
                                                               `banka_isl_tarih`,
                                                               `banka_isl_odemesekli`,
@@ -662,12 +662,12 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + cari_isl_id2 + @"'
                                                           );";
-                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string conn10 = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
-                    GenelServis.calistir(conn10);
+                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
+                    GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
 
@@ -799,7 +799,7 @@ namespace EvneFen
                 #region Kasaya Kaydetme
 
                 GenelServis.enGB();
-                string string2 = @"update `cari_isl` set 
+                string cariIslSorgu = @"update `cari_isl` set 
                                           `cari_isl_cari_id`='" + gelencariId + @"',
                                           `cari_isl_tarih`='" + tarih + @"',
                                           `cari_isl_vadetarih`='" + vade + @"',
@@ -811,14 +811,14 @@ namespace EvneFen
                                           `cari_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                           `cari_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + @",
                                           `cari_isl_tip`='" + gelentip + @"' where  cari_isl_id=" + gelencariislid + @"";
-                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
                 if (yenisec == false)
                 {
                     if (cbOdemeSekli.Text == "Nakit")
                     {
                         GenelServis.enGB();
-                        string string3 = @"update `kasa_isl` set 
+                        string kasaIslSorgu = @"update `kasa_isl` set 
                                                           `kasa_isl_kasa_id`='" + cbBankaKasa.SelectedValue + @"',
                                                           `kasa_isl_tarih`='" + tarih + @"',
                                                           `kasa_isl_odemesekli`=@odemesekli,
@@ -828,14 +828,14 @@ namespace EvneFen
                                                           `kasa_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                           `kasa_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                           `kasa_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where kasa_isl_id=" + cari_isl_kasa_isl_id + "";
-                        GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                        GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
 
                     }
                     else if (cbOdemeSekli.Text == "Kredi Kartı" || cbOdemeSekli.Text == "Havale") //Kredi Kartı
                     {
                         GenelServis.enGB();
-                        string string4 = @"update `banka_isl` set
+                        string bankaIslSorgu = @"update `banka_isl` set
                                                               `banka_isl_banka_id`='" + cbBankaKasa.SelectedValue + @"',
                                                               `banka_isl_tarih`='" + tarih + @"',
                                                               `banka_isl_odemesekli`=@odemesekli,
@@ -845,7 +845,7 @@ namespace EvneFen
                                                               `banka_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                               `banka_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                               `banka_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where banka_isl_id=" + cari_isl_banka_isl_id + @"";
-                        GenelServis.calistir(string4, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                        GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
                     }
                 }
@@ -854,7 +854,7 @@ namespace EvneFen
                     if (cbOdemeSekli.Text == "Nakit")
                     {
                         GenelServis.enGB();
-                        string string5 = @"INSERT INTO `kasa_isl` (
+                        string kasaIslSorgu = @"INSERT INTO `kasa_isl` (
                                                           `kasa_isl_kasa_id`,
                                                           `kasa_isl_tarih`,
                                                           `kasa_isl_odemesekli`,
@@ -881,19 +881,19 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(string5, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string conn10 = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
-                        GenelServis.calistir(conn10);
+                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
 
                     }
                     else if (cbOdemeSekli.Text == "Kredi Kartı" || cbOdemeSekli.Text == "Havale") //Kredi Kartı
                     {
                         GenelServis.enGB();
-                        string string6 = @"INSERT INTO `banka_isl` (
+                        string bankaIslSorgu = @"INSERT INTO `banka_isl` (
                                                               `banka_isl_banka_id`,
                                                               `banka_isl_tarih`,
                                                               `banka_isl_odemesekli`,
@@ -920,12 +920,12 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(string6, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string conn10 = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
-                        GenelServis.calistir(conn10);
+                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
                     }
                 }
@@ -942,7 +942,7 @@ namespace EvneFen
                 #region Kasadan Kaydetme
 
                 GenelServis.enGB();
-                string string2 = @"update `cari_isl` set 
+                string cariIslSorgu = @"update `cari_isl` set 
                                           `cari_isl_cari_id`='" + gelencariId + @"',
                                           `cari_isl_tarih`='" + tarih + @"',
                                           `cari_isl_vadetarih`='" + vade + @"',
@@ -954,14 +954,14 @@ namespace EvneFen
                                           `cari_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                           `cari_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + @",
                                           `cari_isl_tip`='" + gelentip + @"' where  cari_isl_id=" + gelencariislid + @"";
-                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
                 if (yenisec == false)
                 {
                     if (cbOdemeSekli.Text == "Nakit")
                     {
                         GenelServis.enGB();
-                        string string3 = @"update `kasa_isl` set 
+                        string kasaIslSorgu = @"update `kasa_isl` set 
                                                           `kasa_isl_kasa_id`='" + cbBankaKasa.SelectedValue + @"',
                                                           `kasa_isl_tarih`='" + tarih + @"',
                                                           `kasa_isl_odemesekli`=@odemesekli,
@@ -971,13 +971,13 @@ namespace EvneFen
                                                           `kasa_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                           `kasa_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                           `kasa_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where kasa_isl_id=" + cari_isl_kasa_isl_id + "";
-                        GenelServis.calistir(string3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                        GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
                     }
                     else if (cbOdemeSekli.Text == "Kredi Kartı" || cbOdemeSekli.Text == "Havale") //Kredi Kartı
                     {
                         GenelServis.enGB();
-                        string string4 = @"update `banka_isl` set
+                        string bankaIslSorgu = @"update `banka_isl` set
                                                               `banka_isl_banka_id`='" + cbBankaKasa.SelectedValue + @"',
                                                               `banka_isl_tarih`='" + tarih + @"',
                                                               `banka_isl_odemesekli`=@odemesekli,
@@ -987,7 +987,7 @@ namespace EvneFen
                                                               `banka_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                               `banka_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                               `banka_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where banka_isl_id=" + cari_isl_banka_isl_id + @"";
-                        GenelServis.calistir(string4, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                        GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
                     }
 
@@ -997,7 +997,7 @@ namespace EvneFen
                     if (cbOdemeSekli.Text == "Nakit")
                     {
                         GenelServis.enGB();
-                        string string5 = @"INSERT INTO `kasa_isl` (
+                        string kasaIslSorgu = @"INSERT INTO `kasa_isl` (
                                                           `kasa_isl_kasa_id`,
                                                           `kasa_isl_tarih`,
                                                           `kasa_isl_odemesekli`,
@@ -1024,19 +1024,19 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(string5, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string conn10 = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
-                        GenelServis.calistir(conn10);
+                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
 
                     }
                     else if (cbOdemeSekli.Text == "Kredi Kartı" || cbOdemeSekli.Text == "Havale") //Kredi Kartı
                     {
                         GenelServis.enGB();
-                        string string6 = @"INSERT INTO `banka_isl` (
+                        string bankaIslSorgu = @"INSERT INTO `banka_isl` (
                                                               `banka_isl_banka_id`,
                                                               `banka_isl_tarih`,
                                                               `banka_isl_odemesekli`,
@@ -1063,12 +1063,12 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(string6, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string conn10 = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
-                        GenelServis.calistir(conn10);
+                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
                     }
                 }
@@ -1082,7 +1082,7 @@ namespace EvneFen
             else if (gelentip == 3) // cari alacaklandır
             {
                 GenelServis.enGB();
-                string string2 = @"update `cari_isl` set 
+                string cariIslSorgu = @"update `cari_isl` set 
                                           `cari_isl_cari_id`='" + gelencariId + @"',
                                           `cari_isl_tarih`='" + tarih + @"',
                                           `cari_isl_vadetarih`='" + vade + @"',
@@ -1094,7 +1094,7 @@ namespace EvneFen
                                           `cari_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                           `cari_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + @",
                                           `cari_isl_tip`='" + gelentip + @"' where  cari_isl_id=" + gelencariislid + @"";
-                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
 
                 if (Application.OpenForms["CariHesaplar"] != null)
@@ -1106,7 +1106,7 @@ namespace EvneFen
             else if (gelentip == 4) // cari Borçlandır
             {
                 GenelServis.enGB();
-                string string2 = @"update `cari_isl` set 
+                string cariIslSorgu = @"update `cari_isl` set 
                                           `cari_isl_cari_id`='" + gelencariId + @"',
                                           `cari_isl_tarih`='" + tarih + @"',
                                           `cari_isl_vadetarih`='" + vade + @"',
@@ -1119,7 +1119,7 @@ namespace EvneFen
                                           `cari_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + @",
                                           `cari_isl_tip`='" + gelentip + @"' where  cari_isl_id=" + gelencariislid + @"";
 
-                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
 
                 if (Application.OpenForms["CariHesaplar"] != null)
@@ -1131,7 +1131,7 @@ namespace EvneFen
             else if (gelentip == 5) // stoksuz satis
             {
                 GenelServis.enGB();
-                string string2 = @"update `cari_isl` set 
+                string cariIslSorgu = @"update `cari_isl` set 
                                           `cari_isl_cari_id`='"+ gelencariId + @"',
                                           `cari_isl_tarih`='" + tarih + @"',
                                           `cari_isl_vadetarih`='" + vade + @"',
@@ -1143,7 +1143,7 @@ namespace EvneFen
                                           `cari_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                           `cari_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + @",
                                           `cari_isl_tip`='" + gelentip + @"' where  cari_isl_id=" + gelencariislid + @"";
-                GenelServis.calistir(string2, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                 GenelServis.trTR();
 
                 #region Kasaya kaydet
@@ -1153,7 +1153,7 @@ namespace EvneFen
                     if (cbOdemeSekli.Text == "Nakit")
                     {
                         GenelServis.enGB();
-                        string conn3 = "update `kasa_isl` set " +
+                        string kasaIslSorgu = "update `kasa_isl` set " +
                                        "`kasa_isl_kasa_id`='" + cbBankaKasa.SelectedValue + "'," +
                                        "`kasa_isl_tarih`='" + tarih + "'," +
                                        "`kasa_isl_odemesekli`=@odemesekli," +
@@ -1163,14 +1163,14 @@ namespace EvneFen
                                        "`kasa_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + "'," +
                                        "`kasa_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + "'," +
                                        "`kasa_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where kasa_isl_id=" + cari_isl_kasa_isl_id + "";
-                        GenelServis.calistir(conn3, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                        GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
 
                     }
                     else if (cbOdemeSekli.Text == "Kredi Kartı" || cbOdemeSekli.Text == "Havale") //Kredi Kartı
                     {
                         GenelServis.enGB();
-                        string conn4 = "update `banka_isl` set" +
+                        string bankaIslSorgu = "update `banka_isl` set" +
                                        "`banka_isl_banka_id`='" + cbBankaKasa.SelectedValue + "'," +
                                        "`banka_isl_tarih`='" + tarih + "'," +
                                        "`banka_isl_odemesekli`=@odemesekli," +
@@ -1180,7 +1180,7 @@ namespace EvneFen
                                        "`banka_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + "'," +
                                        "`banka_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + "'," +
                                        "`banka_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where banka_isl_id=" + cari_isl_banka_isl_id + "";
-                        GenelServis.calistir(conn4, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
+                        GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text));
                         GenelServis.trTR();
                     }
                 }
@@ -1189,7 +1189,7 @@ namespace EvneFen
                     if (cbOdemeSekli.Text == "Nakit")
                     {
                         GenelServis.enGB();
-                        string string5 = @"INSERT INTO `kasa_isl` (
+                        string kasaIslSorgu = @"INSERT INTO `kasa_isl` (
                                                           `kasa_isl_kasa_id`,
                                                           `kasa_isl_tarih`,
                                                           `kasa_isl_odemesekli`,
@@ -1216,19 +1216,19 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(string5, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string conn10 = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
-                        GenelServis.calistir(conn10);
+                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
 
                     }
                     else if (cbOdemeSekli.Text == "Kredi Kartı" || cbOdemeSekli.Text == "Havale") //Kredi Kartı
                     {
                         GenelServis.enGB();
-                        string string6 = @"INSERT INTO `banka_isl` (
+                        string bankaIslSorgu = @"INSERT INTO `banka_isl` (
                                                               `banka_isl_banka_id`,
                                                               `banka_isl_tarih`,
                                                               `banka_isl_odemesekli`,
@@ -1255,12 +1255,12 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(string6, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string conn10 = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
-                        GenelServis.calistir(conn10);
+                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
                     }
                 }
