@@ -279,7 +279,7 @@ namespace EvneFen
                                              "+ GenelServis.KullaniciIdLogin + @",
                                             '"+ gelentip + @"'
                                           );";
-                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                int cari_isl_id = Convert.ToInt32(GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                 GenelServis.trTR();
                 if (cbOdemeSekli.Text == "Nakit")
                 {
@@ -309,13 +309,13 @@ namespace EvneFen
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
                                                             '" + gelencariId + @"',
-                                                           '" + cari_isl_id2 + @"'
+                                                           '" + cari_isl_id + @"'
                                                           );";
-                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int kasa_isl_id = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = "+ kasa_isl_id3 + " where cari_isl_id = "+ cari_isl_id2 + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = "+ kasa_isl_id + " where cari_isl_id = "+ cari_isl_id + "" ?? "";
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -347,13 +347,13 @@ namespace EvneFen
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
                                                                 '" + gelencariId + @"',
-                                                           '" + cari_isl_id2 + @"'
+                                                           '" + cari_isl_id + @"'
                                                           );";
-                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int banka_isl_id = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + cari_isl_id + "" ?? "";
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -397,7 +397,7 @@ namespace EvneFen
                                              " + GenelServis.KullaniciIdLogin + @",
                                             '" + gelentip + @"'
                                           );";
-                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                int cari_isl_id = Convert.ToInt32(GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                 GenelServis.trTR();
                 if (cbOdemeSekli.Text == "Nakit")
                 {
@@ -427,13 +427,13 @@ namespace EvneFen
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
                                                             '" + gelencariId + @"',
-                                                           '" + cari_isl_id2 + @"'
+                                                           '" + cari_isl_id + @"'
                                                           );";
-                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int kasa_isl_id = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + cari_isl_id + "" ?? "";
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -465,13 +465,13 @@ namespace EvneFen
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
                                                                 '" + gelencariId + @"',
-                                                           '" + cari_isl_id2 + @"'
+                                                           '" + cari_isl_id + @"'
                                                           );";
-                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int banka_isl_id = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + cari_isl_id + "" ?? "";
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -589,7 +589,7 @@ namespace EvneFen
                                              " + GenelServis.KullaniciIdLogin + @",
                                             '" + gelentip + @"'
                                           );";
-                int cari_isl_id2 = Convert.ToInt32(GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                int cari_isl_id = Convert.ToInt32(GenelServis.calistir(cariIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                 GenelServis.trTR();
 
                 #region Kasaya kaydet
@@ -622,13 +622,13 @@ namespace EvneFen
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
                                                             '" + gelencariId + @"',
-                                                           '" + cari_isl_id2 + @"'
+                                                           '" + cari_isl_id + @"'
                                                           );";
-                    int kasa_isl_id3 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int kasa_isl_id = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + cari_isl_id + "" ?? "";
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -660,13 +660,13 @@ namespace EvneFen
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
                                                                 '" + gelencariId + @"',
-                                                           '" + cari_isl_id2 + @"'
+                                                           '" + cari_isl_id + @"'
                                                           );";
-                    int banka_isl_id3 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                    int banka_isl_id = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id3 + " where cari_isl_id = " + cari_isl_id2 + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + cari_isl_id + "" ?? "";
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -881,11 +881,11 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int kasa_isl_id = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
 
@@ -920,11 +920,11 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int banka_isl_id = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
                     }
@@ -1024,11 +1024,11 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int kasa_isl_id = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
 
@@ -1063,11 +1063,11 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int banka_isl_id = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
                     }
@@ -1216,11 +1216,11 @@ namespace EvneFen
                                                             '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int kasa_isl_id5 = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int kasa_isl_id = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
 
@@ -1255,11 +1255,11 @@ namespace EvneFen
                                                                 '" + gelencariId + @"',
                                                            '" + gelencariislid + @"'
                                                           );";
-                        int banka_isl_id5 = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
+                        int banka_isl_id = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@odemesekli", cbOdemeSekli.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id5 + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
                     }
