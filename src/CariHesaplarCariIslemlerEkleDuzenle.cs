@@ -51,9 +51,8 @@ namespace EvneFen
 
             #region ÜNVAN & YETKİLİ
 
-            string caribilgi = "select * from cari_kart where cari_id=" + gelencariId + "" ?? "";
-            DataSet caridt = new DataSet();
-            caridt = GenelServis.goster(caribilgi);
+            string caribilgi = "select * from cari_kart where cari_id=" + gelencariId;
+            DataSet caridt = GenelServis.goster(caribilgi);
             if (caridt.Tables[0].Rows.Count > 0)
             {
                 txtUnvan.Text = caridt.Tables[0].Rows[0]["cari_unvan"].ToString();
@@ -195,8 +194,7 @@ namespace EvneFen
 
         void kasadoldur()
         {
-            DataSet ds = new DataSet();
-            ds = GenelServis.goster("select kasa_id,kasa_ad from kasa where kasa_SubeAdi like '"+GenelServis.KullaniciSubeAdi+"'");
+            DataSet ds = GenelServis.goster("select kasa_id,kasa_ad from kasa where kasa_SubeAdi like '"+GenelServis.KullaniciSubeAdi+"'");
             cbBankaKasa.DataSource = ds.Tables["tablo"];
             cbBankaKasa.DisplayMember = "kasa_ad";
             cbBankaKasa.ValueMember = "kasa_id";
@@ -208,8 +206,7 @@ namespace EvneFen
 
         void bankadoldur()
         {
-            DataSet ds = new DataSet();
-            ds = GenelServis.goster("select banka_id,banka_ad from banka where banka_SubeAdi like '" + GenelServis.KullaniciSubeAdi + "'");
+            DataSet ds = GenelServis.goster("select banka_id,banka_ad from banka where banka_SubeAdi like '" + GenelServis.KullaniciSubeAdi + "'");
             cbBankaKasa.DataSource = ds.Tables["tablo"];
             cbBankaKasa.DisplayMember = "banka_ad";
             cbBankaKasa.ValueMember = "banka_id";
@@ -237,14 +234,10 @@ namespace EvneFen
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-            DateTime dt = Convert.ToDateTime(dtpTarih.Text);
-            DateTime dt2 = Convert.ToDateTime(dtpVade.Text);
-            string tarih = GenelServis.tarihFormatla(dt);
-            string vade = GenelServis.tarihFormatla(dt2);
-            double islemtutar = 0;
-            double tahsiledilen = 0;
-            islemtutar = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
-            tahsiledilen = Convert.ToDouble(txtTahsilEdilen.Text.Replace(".", ""));
+            string tarih = GenelServis.tarihFormatla(Convert.ToDateTime(dtpTarih.Text));
+            string vade = GenelServis.tarihFormatla(Convert.ToDateTime(dtpVade.Text));
+            double islemtutar = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
+            double tahsiledilen = Convert.ToDouble(txtTahsilEdilen.Text.Replace(".", ""));
 
 
             if (gelentip == 1) // tahsilat
@@ -270,7 +263,7 @@ namespace EvneFen
                                             '"+ gelencariId + @"',
                                             '"+ tarih + @"',
                                             '"+ vade + @"',
-                                            '"+ (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                            '"+ MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                             '"+ MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                             @odemesekli,
                                              '0',
@@ -304,7 +297,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Giriş',
                                                            '" + islemtutar + @"',
-                                                             '"+ MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '"+ MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -315,7 +308,7 @@ namespace EvneFen
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = "+ kasa_isl_id + " where cari_isl_id = "+ cari_isl_id + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = "+ kasa_isl_id + " where cari_isl_id = "+ cari_isl_id;
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -342,7 +335,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Giriş',
                                                            '" + islemtutar + @"',
-                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -353,7 +346,7 @@ namespace EvneFen
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + cari_isl_id + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + cari_isl_id;
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -388,7 +381,7 @@ namespace EvneFen
                                             '" + gelencariId + @"',
                                             '" + tarih + @"',
                                             '" + vade + @"',
-                                            '" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                            '" + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                             '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                             @odemesekli,
                                              '" + islemtutar + @"',
@@ -422,7 +415,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Çıkış',
                                                            '" + islemtutar + @"',
-                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -433,7 +426,7 @@ namespace EvneFen
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + cari_isl_id + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + cari_isl_id;
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -460,7 +453,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Çıkış',
                                                            '" + islemtutar + @"',
-                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -471,7 +464,7 @@ namespace EvneFen
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + cari_isl_id + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + cari_isl_id;
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -502,7 +495,7 @@ namespace EvneFen
                                             '" + gelencariId + @"',
                                             '" + tarih + @"',
                                             '" + vade + @"',
-                                            '" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                            '" + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                             '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                             @odemesekli,
                                             '0',
@@ -540,7 +533,7 @@ namespace EvneFen
                                             " + gelencariId + @",
                                             '" + tarih + @"',
                                             '" + vade + @"',
-                                            '" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                            '" + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                             '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                             @odemesekli,
                                             '" + islemtutar + @"',
@@ -580,7 +573,7 @@ namespace EvneFen
                                             '" + gelencariId + @"',
                                             '" + tarih + @"',
                                             '" + vade + @"',
-                                            '" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                            '" + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                             '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                             @odemesekli,
                                              '" + islemtutar + @"',
@@ -617,7 +610,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Giriş',
                                                            '" + tahsiledilen + @"',
-                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -628,7 +621,7 @@ namespace EvneFen
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + cari_isl_id + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + cari_isl_id;
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -655,7 +648,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Giriş',
                                                            '" + tahsiledilen + @"',
-                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -666,7 +659,7 @@ namespace EvneFen
                     GenelServis.trTR();
 
                     GenelServis.enGB();
-                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + cari_isl_id + "" ?? "";
+                    string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + cari_isl_id;
                     GenelServis.calistir(cariIslGuncelle);
                     GenelServis.trTR();
                 }
@@ -758,14 +751,10 @@ namespace EvneFen
 
         private void btnGuncelle_Click(object sender, EventArgs e)
         {
-            DateTime dt = Convert.ToDateTime(dtpTarih.Text);
-            DateTime dt2 = Convert.ToDateTime(dtpVade.Text);
-            string tarih = GenelServis.tarihFormatla(dt);
-            string vade = GenelServis.tarihFormatla(dt2);
-            double islemtutar = 0;
-            double tahsiledilen = 0;
-            islemtutar = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
-            tahsiledilen = Convert.ToDouble(txtTahsilEdilen.Text.Replace(".", ""));
+            string tarih = GenelServis.tarihFormatla(Convert.ToDateTime(dtpTarih.Text));
+            string vade = GenelServis.tarihFormatla(Convert.ToDateTime(dtpVade.Text));
+            double islemtutar = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
+            double tahsiledilen = Convert.ToDouble(txtTahsilEdilen.Text.Replace(".", ""));
 
 
             #region iptal aşaması
@@ -803,7 +792,7 @@ namespace EvneFen
                                           `cari_isl_cari_id`='" + gelencariId + @"',
                                           `cari_isl_tarih`='" + tarih + @"',
                                           `cari_isl_vadetarih`='" + vade + @"',
-                                          `cari_isl_aciklama`='" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                          `cari_isl_aciklama`='" + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                           `cari_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                           `cari_isl_odemesekli`=@odemesekli,
                                           `cari_isl_borc`='0',
@@ -824,7 +813,7 @@ namespace EvneFen
                                                           `kasa_isl_odemesekli`=@odemesekli,
                                                           `kasa_isl_tip`='Giriş',
                                                           `kasa_isl_tutar`='" + islemtutar + @"',
-                                                          `kasa_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                          `kasa_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                           `kasa_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                           `kasa_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                           `kasa_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where kasa_isl_id=" + cari_isl_kasa_isl_id + "";
@@ -841,7 +830,7 @@ namespace EvneFen
                                                               `banka_isl_odemesekli`=@odemesekli,
                                                               `banka_isl_tip`='Giriş',
                                                               `banka_isl_tutar`='" + islemtutar + @"',
-                                                              `banka_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                              `banka_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                               `banka_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                               `banka_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                               `banka_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where banka_isl_id=" + cari_isl_banka_isl_id + @"";
@@ -874,7 +863,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Giriş',
                                                            '" + islemtutar + @"',
-                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -885,7 +874,7 @@ namespace EvneFen
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + gelencariislid;
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
 
@@ -913,7 +902,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Giriş',
                                                            '" + islemtutar + @"',
-                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -924,7 +913,7 @@ namespace EvneFen
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + gelencariislid;
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
                     }
@@ -946,7 +935,7 @@ namespace EvneFen
                                           `cari_isl_cari_id`='" + gelencariId + @"',
                                           `cari_isl_tarih`='" + tarih + @"',
                                           `cari_isl_vadetarih`='" + vade + @"',
-                                          `cari_isl_aciklama`='" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                          `cari_isl_aciklama`='" + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                           `cari_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                           `cari_isl_odemesekli`=@odemesekli,
                                           `cari_isl_borc`='" + islemtutar + @"',
@@ -967,7 +956,7 @@ namespace EvneFen
                                                           `kasa_isl_odemesekli`=@odemesekli,
                                                           `kasa_isl_tip`='Çıkış',
                                                           `kasa_isl_tutar`='" + islemtutar + @"',
-                                                          `kasa_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                          `kasa_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                           `kasa_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                           `kasa_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                           `kasa_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where kasa_isl_id=" + cari_isl_kasa_isl_id + "";
@@ -983,7 +972,7 @@ namespace EvneFen
                                                               `banka_isl_odemesekli`=@odemesekli,
                                                               `banka_isl_tip`='Çıkış',
                                                               `banka_isl_tutar`='" + islemtutar + @"',
-                                                              `banka_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                              `banka_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                               `banka_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                               `banka_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + @"',
                                                               `banka_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where banka_isl_id=" + cari_isl_banka_isl_id + @"";
@@ -1017,7 +1006,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Çıkış',
                                                            '" + islemtutar + @"',
-                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -1028,7 +1017,7 @@ namespace EvneFen
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + gelencariislid;
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
 
@@ -1056,7 +1045,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Çıkış',
                                                            '" + islemtutar + @"',
-                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -1067,7 +1056,7 @@ namespace EvneFen
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + gelencariislid;
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
                     }
@@ -1086,7 +1075,7 @@ namespace EvneFen
                                           `cari_isl_cari_id`='" + gelencariId + @"',
                                           `cari_isl_tarih`='" + tarih + @"',
                                           `cari_isl_vadetarih`='" + vade + @"',
-                                          `cari_isl_aciklama`='" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                          `cari_isl_aciklama`='" + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                           `cari_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                           `cari_isl_odemesekli`=@odemesekli,
                                           `cari_isl_borc`='0',
@@ -1110,7 +1099,7 @@ namespace EvneFen
                                           `cari_isl_cari_id`='" + gelencariId + @"',
                                           `cari_isl_tarih`='" + tarih + @"',
                                           `cari_isl_vadetarih`='" + vade + @"',
-                                          `cari_isl_aciklama`='" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                          `cari_isl_aciklama`='" + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                           `cari_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                           `cari_isl_odemesekli`=@odemesekli,
                                           `cari_isl_borc`='" + islemtutar + @"',
@@ -1135,7 +1124,7 @@ namespace EvneFen
                                           `cari_isl_cari_id`='"+ gelencariId + @"',
                                           `cari_isl_tarih`='" + tarih + @"',
                                           `cari_isl_vadetarih`='" + vade + @"',
-                                          `cari_isl_aciklama`='" + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                          `cari_isl_aciklama`='" + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                           `cari_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                           `cari_isl_odemesekli`=@odemesekli,
                                           `cari_isl_borc`='" + islemtutar + @"',
@@ -1159,7 +1148,7 @@ namespace EvneFen
                                        "`kasa_isl_odemesekli`=@odemesekli," +
                                        "`kasa_isl_tip`='Giriş'," +
                                        "`kasa_isl_tutar`='" + tahsiledilen + "'," +
-                                       "`kasa_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"'," +
+                                       "`kasa_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"'," +
                                        "`kasa_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + "'," +
                                        "`kasa_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + "'," +
                                        "`kasa_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where kasa_isl_id=" + cari_isl_kasa_isl_id + "";
@@ -1176,7 +1165,7 @@ namespace EvneFen
                                        "`banka_isl_odemesekli`=@odemesekli," +
                                        "`banka_isl_tip`='Giriş'," +
                                        "`banka_isl_tutar`='" + tahsiledilen + "'," +
-                                       "`banka_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"'," +
+                                       "`banka_isl_aciklama`='" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"'," +
                                        "`banka_isl_evrakno`='" + MySqlHelper.EscapeString(txtEvrakNo.Text) + "'," +
                                        "`banka_isl_subeAdi`='" + GenelServis.KullaniciSubeAdi + "'," +
                                        "`banka_isl_kullanici_id`=" + GenelServis.KullaniciIdLogin + " where banka_isl_id=" + cari_isl_banka_isl_id + "";
@@ -1209,7 +1198,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Giriş',
                                                            '" + tahsiledilen + @"',
-                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -1220,7 +1209,7 @@ namespace EvneFen
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_banka_isl_id=0,cari_isl_kasa_isl_id = " + kasa_isl_id + " where cari_isl_id = " + gelencariislid;
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
 
@@ -1248,7 +1237,7 @@ namespace EvneFen
                                                             @odemesekli,
                                                             'Giriş',
                                                            '" + tahsiledilen + @"',
-                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + (MySqlHelper.EscapeString(txtAciklama.Text)) + @"',
+                                                             '" + MySqlHelper.EscapeString(txtUnvan.Text) + " <-> " + MySqlHelper.EscapeString(txtAciklama.Text) + @"',
                                                                '" + MySqlHelper.EscapeString(txtEvrakNo.Text) + @"',
                                                            '" + GenelServis.KullaniciSubeAdi + @"',
                                                             " + GenelServis.KullaniciIdLogin + @",
@@ -1259,7 +1248,7 @@ namespace EvneFen
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + gelencariislid + "" ?? "";
+                        string cariIslGuncelle = "update cari_isl set cari_isl_kasa_isl_id=0,cari_isl_banka_isl_id = " + banka_isl_id + " where cari_isl_id = " + gelencariislid;
                         GenelServis.calistir(cariIslGuncelle);
                         GenelServis.trTR();
                     }
