@@ -687,14 +687,14 @@ namespace EvneFen
         {
             if (txtIslemTutari.Text.Contains(","))
             {
-                if (!char.IsNumber(e.KeyChar) && e.KeyChar != 8)
+                if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }
             }
             else
             {
-                if (!char.IsNumber(e.KeyChar) && e.KeyChar != ',' && e.KeyChar != 8)
+                if (!char.IsNumber(e.KeyChar) && e.KeyChar != ',' && e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }
@@ -735,14 +735,14 @@ namespace EvneFen
         {
             if (txtTahsilEdilen.Text.Contains(","))
             {
-                if (!char.IsNumber(e.KeyChar) && e.KeyChar != 8)
+                if (!char.IsNumber(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }
             }
             else
             {
-                if (!char.IsNumber(e.KeyChar) && e.KeyChar != ',' && e.KeyChar != 8)
+                if (!char.IsNumber(e.KeyChar) && e.KeyChar != ',' && e.KeyChar != (char)Keys.Back)
                 {
                     e.Handled = true;
                 }
