@@ -186,7 +186,7 @@ namespace EvneFen
             bankagetir();
             // Placeholder picture. It loads asynchronously and any exception is ignored so that a
             // missing file does not stop the form from opening.
-            try { (pcResim).LoadAsync(Application.StartupPath + "\\Resim\\CariKart\\resimyok.jpg"); } catch { }
+            try { pcResim.LoadAsync(Application.StartupPath + "\\Resim\\CariKart\\resimyok.jpg"); } catch { }
             cariVarsaKayitGetir();
         }
         public void cariVarsaKayitGetir()
@@ -197,10 +197,8 @@ namespace EvneFen
                 // the form.
                 btnKaydet.Visible = false;
                 // CariID is an int, so concatenating it cannot break the quoting.
-                String sqlstr = @"select * from cari_kart where cari_id="+CariID+"";
-                DataSet ds = new DataSet();
-
-                ds = GenelServis.goster(sqlstr,false);
+                String sqlstr = @"select * from cari_kart where cari_id="+CariID;
+                DataSet ds = GenelServis.goster(sqlstr,false);
 
                 if (ds.Tables[0].Rows.Count > 0)
                 {
@@ -229,7 +227,7 @@ namespace EvneFen
                     cbOdemeSekli.Text = ds.Tables[0].Rows[0]["cari_varsayilanOdemeSekli"].ToString();
                     // Only "0" unchecks the box. Any other value, including an empty one, checks
                     // it.
-                    chkVadeGunuSor.Checked = ds.Tables[0].Rows[0]["cari_vadegunu_sor"].ToString() == "0" ? false : true;
+                    chkVadeGunuSor.Checked = ds.Tables[0].Rows[0]["cari_vadegunu_sor"].ToString() != "0";
                     txtRiskLimit.Text = ds.Tables[0].Rows[0]["cari_risklimit"].ToString();
                     SecilenResim = ds.Tables[0].Rows[0]["cari_resim"].ToString();
 
@@ -267,28 +265,28 @@ namespace EvneFen
 
                     // Address ids of 0 mean no address is linked, so the lookup only runs for
                     // non-zero ids. A non-zero id with no matching row shows an empty address.
-                    String sqlsevkstr = @"select cari_sevkadres_adres from cari_sevkadres where cari_sevkadres_id=" + ds.Tables[0].Rows[0]["cari_sevkadresi_id"].ToString() + "";
+                    String sqlsevkstr = @"select cari_sevkadres_adres from cari_sevkadres where cari_sevkadres_id=" + ds.Tables[0].Rows[0]["cari_sevkadresi_id"].ToString();
                     txtSevkAdres.Text = ds.Tables[0].Rows[0]["cari_sevkadresi_id"].ToString() != "0" ? GenelServis.gosterTekSutun(sqlsevkstr, false) : "";
 
                     // Fatura address, tax number and tax office all come from the same
                     // cari_faturaadres row, one single-column query each.
-                    String sqlfaturastr = @"select cari_faturaadres_adres from cari_faturaadres where cari_faturaadres_id=" + ds.Tables[0].Rows[0]["cari_faturaadres_id"].ToString() + "";
+                    String sqlfaturastr = @"select cari_faturaadres_adres from cari_faturaadres where cari_faturaadres_id=" + ds.Tables[0].Rows[0]["cari_faturaadres_id"].ToString();
                     txtFaturaAdres.Text = ds.Tables[0].Rows[0]["cari_faturaadres_id"].ToString() != "0" ? GenelServis.gosterTekSutun(sqlfaturastr, false) : "";
 
-                    String sqlfaturavnostr = @"select cari_faturaadres_vno from cari_faturaadres where cari_faturaadres_id=" + ds.Tables[0].Rows[0]["cari_faturaadres_id"].ToString() + "";
+                    String sqlfaturavnostr = @"select cari_faturaadres_vno from cari_faturaadres where cari_faturaadres_id=" + ds.Tables[0].Rows[0]["cari_faturaadres_id"].ToString();
                     txtVno.Text = ds.Tables[0].Rows[0]["cari_faturaadres_id"].ToString() != "0" ? GenelServis.gosterTekSutun(sqlfaturavnostr, false) : "";
 
-                    String sqlfaturavdairestr = @"select cari_faturaadres_vdaire from cari_faturaadres where cari_faturaadres_id=" + ds.Tables[0].Rows[0]["cari_faturaadres_id"].ToString() + "";
+                    String sqlfaturavdairestr = @"select cari_faturaadres_vdaire from cari_faturaadres where cari_faturaadres_id=" + ds.Tables[0].Rows[0]["cari_faturaadres_id"].ToString();
                     txtVDaire.Text = ds.Tables[0].Rows[0]["cari_faturaadres_id"].ToString() != "0" ? GenelServis.gosterTekSutun(sqlfaturavdairestr, false) : "";
 
 
 
                     // Kasa and banka are stored as ids but selected by name. The name is looked up
                     // and assigned to Text so that the matching bound item becomes selected.
-                    String sqlvarsayilankasastr = @"select kasa_ad from kasa where kasa_id=" + ds.Tables[0].Rows[0]["cari_varsayilankasa"].ToString() + "";
+                    String sqlvarsayilankasastr = @"select kasa_ad from kasa where kasa_id=" + ds.Tables[0].Rows[0]["cari_varsayilankasa"].ToString();
                     cbVarsayilanKasa.Text = ds.Tables[0].Rows[0]["cari_varsayilankasa"].ToString() != "0" ? GenelServis.gosterTekSutun(sqlvarsayilankasastr, false) : "";
 
-                    String sqlvarsayilanbankastr = @"select banka_ad from banka where banka_id=" + ds.Tables[0].Rows[0]["cari_varsayilanbanka"].ToString() + "";
+                    String sqlvarsayilanbankastr = @"select banka_ad from banka where banka_id=" + ds.Tables[0].Rows[0]["cari_varsayilanbanka"].ToString();
                     cbVarsayilanBanka.Text = ds.Tables[0].Rows[0]["cari_varsayilanbanka"].ToString() != "0" ? GenelServis.gosterTekSutun(sqlvarsayilanbankastr, false) : "";
                     // The address buttons start disabled because the address forms receive CariID.
                     // They are enabled only here, where CariID refers to an existing row.
