@@ -84,7 +84,7 @@ namespace EvneFen
         private DevExpress.XtraEditors.TextEdit txtVno;
         private DevExpress.XtraEditors.SimpleButton btnWebSiteAc;
         private DevExpress.XtraEditors.SimpleButton simpleButton8;
-        private DevExpress.XtraEditors.SimpleButton simpleButton9;
+        private DevExpress.XtraEditors.SimpleButton btnSmsGonder;
         private DevExpress.XtraEditors.PictureEdit pcResim;
         private DevExpress.XtraEditors.SimpleButton btnLinkSec;
         private DevExpress.XtraEditors.GroupControl groupControl4;
@@ -501,7 +501,7 @@ namespace EvneFen
 
         }
 
-        private void simpleButton9_Click(object sender, EventArgs e)
+        private void btnSmsGonder_Click(object sender, EventArgs e)
         {
             try
             {
@@ -575,7 +575,7 @@ namespace EvneFen
             this.label19 = new System.Windows.Forms.Label();
             this.txtCariKod = new DevExpress.XtraEditors.TextEdit();
             this.xtraTabPage2 = new DevExpress.XtraTab.XtraTabPage();
-            this.simpleButton9 = new DevExpress.XtraEditors.SimpleButton();
+            this.btnSmsGonder = new DevExpress.XtraEditors.SimpleButton();
             this.simpleButton8 = new DevExpress.XtraEditors.SimpleButton();
             this.btnWebSiteAc = new DevExpress.XtraEditors.SimpleButton();
             this.xtraTabPage3 = new DevExpress.XtraTab.XtraTabPage();
@@ -1157,7 +1157,7 @@ namespace EvneFen
             // 
             // xtraTabPage2
             // 
-            this.xtraTabPage2.Controls.Add(this.simpleButton9);
+            this.xtraTabPage2.Controls.Add(this.btnSmsGonder);
             this.xtraTabPage2.Controls.Add(this.simpleButton8);
             this.xtraTabPage2.Controls.Add(this.btnWebSiteAc);
             this.xtraTabPage2.Controls.Add(this.txtCep);
@@ -1174,16 +1174,16 @@ namespace EvneFen
             this.xtraTabPage2.Size = new System.Drawing.Size(910, 406);
             this.xtraTabPage2.Text = "İletişim";
             // 
-            // simpleButton9
+            // btnSmsGonder
             // 
-            this.simpleButton9.Appearance.Font = new System.Drawing.Font("Arial", 9F);
-            this.simpleButton9.Appearance.Options.UseFont = true;
-            this.simpleButton9.Location = new System.Drawing.Point(260, 18);
-            this.simpleButton9.Name = "simpleButton9";
-            this.simpleButton9.Size = new System.Drawing.Size(105, 23);
-            this.simpleButton9.TabIndex = 63;
-            this.simpleButton9.Text = "Sms At";
-            this.simpleButton9.Click += new System.EventHandler(this.simpleButton9_Click);
+            this.btnSmsGonder.Appearance.Font = new System.Drawing.Font("Arial", 9F);
+            this.btnSmsGonder.Appearance.Options.UseFont = true;
+            this.btnSmsGonder.Location = new System.Drawing.Point(260, 18);
+            this.btnSmsGonder.Name = "btnSmsGonder";
+            this.btnSmsGonder.Size = new System.Drawing.Size(105, 23);
+            this.btnSmsGonder.TabIndex = 63;
+            this.btnSmsGonder.Text = "Sms At";
+            this.btnSmsGonder.Click += new System.EventHandler(this.btnSmsGonder_Click);
             // 
             // simpleButton8
             // 

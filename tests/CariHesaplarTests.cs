@@ -302,7 +302,7 @@ namespace EvneFen.Tests
             CariEkle();
             SmsServisi.SmsGonderici.GidenKutusu = Path.GetTempFileName();
             Tikla(ListeyiAc(anaForm), "btnCariDuzenle");
-            Tikla(Acik<CariHesaplarCariEkle>(), "simpleButton9");
+            Tikla(Acik<CariHesaplarCariEkle>(), "btnSmsGonder");
             var sms = Acik<SmsGonderTek>();
             Assert.Equal("05321234567", Ortam.Al<TextEdit>(sms, "txtGsm").Text);
             Ortam.Al<RichTextBox>(sms, "txtMesaj").Text = "Ödemeniz alındı";
