@@ -129,7 +129,7 @@ namespace EvneFen
             this.btnVerilenCekBordrosu.Name = "btnVerilenCekBordrosu";
             this.btnVerilenCekBordrosu.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             this.btnVerilenCekBordrosu.Text = "Yeni Verilen Çek/Senet";
-            this.btnVerilenCekBordrosu.Click += new System.EventHandler(this.accordionControlElement10_Click);
+            this.btnVerilenCekBordrosu.Click += new System.EventHandler(this.btnYeniVerilenCek_Click);
             // 
             // accordionControlSeparator8
             // 
@@ -141,7 +141,7 @@ namespace EvneFen
             this.btnDüzelt.Name = "btnDüzelt";
             this.btnDüzelt.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             this.btnDüzelt.Text = "Düzelt";
-            this.btnDüzelt.Click += new System.EventHandler(this.accordionControlElement11_Click);
+            this.btnDüzelt.Click += new System.EventHandler(this.btnDüzelt_Click);
             // 
             // accordionControlSeparator9
             // 
@@ -171,7 +171,7 @@ namespace EvneFen
             this.btnCiroEt.Name = "btnCiroEt";
             this.btnCiroEt.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
             this.btnCiroEt.Text = "Ciro Et";
-            this.btnCiroEt.Click += new System.EventHandler(this.accordionControlElement7_Click);
+            this.btnCiroEt.Click += new System.EventHandler(this.btnCiroEt_Click);
             // 
             // btnCekBankayaVer
             // 

@@ -9,7 +9,7 @@ namespace EvneFen
 {
     public partial class CekSenet : DevExpress.XtraEditors.XtraForm
     {
-        DataSet dgvcek = new DataSet();
+        DataSet dsCekSenet = new DataSet();
 
         /// <summary>
         /// Id of the document last picked in the grid. It is 0 until a row is entered or clicked.
@@ -32,9 +32,9 @@ namespace EvneFen
             // literal. A null branch name becomes an empty string, so the query then only matches
             // rows whose branch name is empty.
             string subeAdi = (GenelServis.KullaniciSubeAdi ?? "").Replace("\\", "\\\\").Replace("'", "''");
-            dgvcek = GenelServis.goster("select * from ceksenet where ceksenet_subeAdi='" + subeAdi + "' order by ceksenet_id desc", false);
+            dsCekSenet = GenelServis.goster("select * from ceksenet where ceksenet_subeAdi='" + subeAdi + "' order by ceksenet_id desc", false);
 
-            gridControl1.DataSource = dgvcek.Tables[0];
+            gridControl1.DataSource = dsCekSenet.Tables[0];
 
             gridView1.Columns["ceksenet_id"].View.OptionsBehavior.EditorShowMode = DevExpress.Utils.EditorShowMode.MouseUp;
 
@@ -321,13 +321,13 @@ namespace EvneFen
 
         }
 
-        private void accordionControlElement10_Click(object sender, EventArgs e)
+        private void btnYeniVerilenCek_Click(object sender, EventArgs e)
         {
             GenelServis.FormCalistir(new EvneFen.CekSenetEkleDuzenle("Verilen", 0));
 
         }
 
-        private void accordionControlElement11_Click(object sender, EventArgs e)
+        private void btnDüzelt_Click(object sender, EventArgs e)
         {
             // Opens the editor for the focused row's id. This reads the grid directly instead of
             // ceksenet_id_secilen, so it works even before a row click; an empty grid does nothing.
@@ -336,7 +336,7 @@ namespace EvneFen
 
         }
 
-        private void accordionControlElement7_Click(object sender, EventArgs e)
+        private void btnCiroEt_Click(object sender, EventArgs e)
         {
             if (gridView1.RowCount == 0) return;
             if (gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "ceksenet_durumu").ToString()!= "Cirolu")
