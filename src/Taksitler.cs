@@ -13,8 +13,8 @@ namespace EvneFen
             InitializeComponent();
         }
 
-        DataSet dgvtaksit = new DataSet();
-        DataSet dgvtaksitisl = new DataSet();
+        DataSet dsTaksit = new DataSet();
+        DataSet dsTaksitIsl = new DataSet();
         /// <summary>
         /// Butonun tipi gonderilen deger 0 sa odeme 1 ise tahsilat
         /// </summary>
@@ -32,9 +32,9 @@ namespace EvneFen
         public void dgvtaksitgetir()
         {
             // Only plans of the user's branch are listed, newest id first.
-            dgvtaksit = GenelServis.goster("select * from taksit where taksit_subeAdi='" + sqlMetin(GenelServis.KullaniciSubeAdi) + "' order by taksit_id desc", false);
+            dsTaksit = GenelServis.goster("select * from taksit where taksit_subeAdi='" + sqlMetin(GenelServis.KullaniciSubeAdi) + "' order by taksit_id desc", false);
 
-            gridControl1.DataSource = dgvtaksit.Tables[0];
+            gridControl1.DataSource = dsTaksit.Tables[0];
             gridView1.Columns["taksit_id"].View.OptionsBehavior.EditorShowMode = DevExpress.Utils.EditorShowMode.MouseUp;
             // All columns start hidden and read-only; only the ones named below are shown, so a
             // new database column stays hidden unless added here.
@@ -115,9 +115,9 @@ namespace EvneFen
                 id = Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_id").ToString());
 
             // Instalments are filtered by plan id and branch and kept in id order.
-            dgvtaksitisl = GenelServis.goster("select * from taksit_isl where taksit_isl_taksit_id=" + id + " and taksit_isl_subeAdi ='" + sqlMetin(GenelServis.KullaniciSubeAdi) + "' order by taksit_isl_id", false);
+            dsTaksitIsl = GenelServis.goster("select * from taksit_isl where taksit_isl_taksit_id=" + id + " and taksit_isl_subeAdi ='" + sqlMetin(GenelServis.KullaniciSubeAdi) + "' order by taksit_isl_id", false);
 
-            gridControl2.DataSource = dgvtaksitisl.Tables[0];
+            gridControl2.DataSource = dsTaksitIsl.Tables[0];
             gridView2.Columns["taksit_isl_id"].View.OptionsBehavior.EditorShowMode = DevExpress.Utils.EditorShowMode.MouseUp;
             for (int i = 0; i < gridView2.Columns.Count; i++)
             {
@@ -195,13 +195,12 @@ namespace EvneFen
         {
             if (gridView1.RowCount > 0)
             {
-                DataTable bak = GenelServis.goster("SELECT * FROM taksit  where taksit_id=" + Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_id").ToString()) + "", false).Tables[0];
-                if (bak.Rows.Count > 0)
+                DataTable taksit = GenelServis.goster("SELECT * FROM taksit  where taksit_id=" + Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_id").ToString()), false).Tables[0];
+                if (taksit.Rows.Count > 0)
                 {
-                    int faturaid = 0;
                     // An empty taksit_fatura_id is read as 0, meaning the plan has no invoice. Any
                     // other value must parse as an integer or Convert throws.
-                    faturaid = Convert.ToInt32(bak.Rows[0]["taksit_fatura_id"].ToString()==""?"0":bak.Rows[0]["taksit_fatura_id"].ToString());
+                    int faturaid = Convert.ToInt32(taksit.Rows[0]["taksit_fatura_id"].ToString()==""?"0":taksit.Rows[0]["taksit_fatura_id"].ToString());
                     // A plan tied to an invoice is never deleted here; the user is sent to the
                     // invoices screen and nothing is removed.
                     if (faturaid != 0)
@@ -211,24 +210,24 @@ namespace EvneFen
                         return;
                     }
                 }
-                var kasatahsillist = Convert.ToDouble(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_tahsil_edilen_tutar").ToString());
-                var bankatahsillist = Convert.ToDouble(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_tahsilodeme_tutar").ToString());
+                var kasatahsil = Convert.ToDouble(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_tahsil_edilen_tutar").ToString());
+                var bankatahsil = Convert.ToDouble(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_tahsilodeme_tutar").ToString());
 
-                DialogResult ds;
+                DialogResult dr;
                 // The warning text changes only when either collected amount is non-zero, so the
                 // user knows cash and bank rows will go too.
-                if (kasatahsillist == 0 && bankatahsillist == 0)
+                if (kasatahsil == 0 && bankatahsil == 0)
                 {
-                    ds = MessageBox.Show("İşlemi silmek istediğinizden emin misiniz?",
+                    dr = MessageBox.Show("İşlemi silmek istediğinizden emin misiniz?",
                                                 "İşlem Silme", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                 }
                 else
                 {
-                    ds = MessageBox.Show("Tahsilatınız/Ödemeniz bulunmaktadır,banka ve kasa ile ilişkili kayıt silinecektir,İşlemi silmek istediğinizden emin misiniz?",
+                    dr = MessageBox.Show("Tahsilatınız/Ödemeniz bulunmaktadır,banka ve kasa ile ilişkili kayıt silinecektir,İşlemi silmek istediğinizden emin misiniz?",
                                                 "İşlem Silme", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                 }
 
-                if (ds == System.Windows.Forms.DialogResult.OK)
+                if (dr == System.Windows.Forms.DialogResult.OK)
                 {
                     siltaksitvebagliyerler(Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_id").ToString()));
                     dgvtaksitgetir();
@@ -245,15 +244,15 @@ namespace EvneFen
                 // Account, cash and bank rows are removed before the plan and its schedule, all
                 // keyed on the plan id. Each call runs on its own, so a failure partway leaves the
                 // earlier deletes in place.
-                GenelServis.calistir("delete from cari_isl where cari_isl_taksit_id=" + gelenislemid + "");
+                GenelServis.calistir("delete from cari_isl where cari_isl_taksit_id=" + gelenislemid);
 
-                GenelServis.calistir("delete from kasa_isl where kasa_isl_taksit_id=" + gelenislemid + "");
+                GenelServis.calistir("delete from kasa_isl where kasa_isl_taksit_id=" + gelenislemid);
 
-                GenelServis.calistir("delete from banka_isl where banka_isl_taksit_id=" + gelenislemid + "");
+                GenelServis.calistir("delete from banka_isl where banka_isl_taksit_id=" + gelenislemid);
 
-                GenelServis.calistir("delete from taksit where taksit_id=" + gelenislemid + "");
+                GenelServis.calistir("delete from taksit where taksit_id=" + gelenislemid);
 
-                GenelServis.calistir("delete from taksit_isl where taksit_isl_taksit_id=" + gelenislemid + "");
+                GenelServis.calistir("delete from taksit_isl where taksit_isl_taksit_id=" + gelenislemid);
 
                 GenelServis.mesajBilgi("Taksit Silme İşlemi", "Taksit tüm bağlantılı yerlerden silinmiştir", "ok");
             }
@@ -266,24 +265,24 @@ namespace EvneFen
             {
                 if (gridView1.RowCount != 0)
                 {
-                    var kasatahsillist = Convert.ToDouble(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_tahsil_edilen_tutar").ToString());
-                    var bankatahsillist = Convert.ToDouble(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_tahsilodeme_tutar").ToString());
+                    var kasatahsil = Convert.ToDouble(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_tahsil_edilen_tutar").ToString());
+                    var bankatahsil = Convert.ToDouble(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_tahsilodeme_tutar").ToString());
                     // A plan with no cash or bank collection opens the full editor with the
                     // currently loaded schedule table. Once money has moved, only the description
                     // can be changed.
-                    if (kasatahsillist == 0 && bankatahsillist == 0)
+                    if (kasatahsil == 0 && bankatahsil == 0)
                     {
-                        GenelServis.FormCalistir(new TaksitlerTaksitEkleDuzenle(0, Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_id").ToString()), dgvtaksitisl.Tables[0]));
+                        GenelServis.FormCalistir(new TaksitlerTaksitEkleDuzenle(0, Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_id").ToString()), dsTaksitIsl.Tables[0]));
                     }
                     else
                     {
                         MesajKutusuOnMuhasebe f = new MesajKutusuOnMuhasebe(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_aciklama").ToString(), "", "Taksit Bilgi Güncelleme", "Tamam", "İptal", true);
-                        DialogResult ds = f.ShowDialog();
-                        if (ds == DialogResult.OK)
+                        DialogResult dr = f.ShowDialog();
+                        if (dr == DialogResult.OK)
                         {
                             // The new description is escaped with sqlMetin before it is placed in
                             // the quoted update.
-                            GenelServis.calistir("update taksit set taksit_aciklama='" + sqlMetin(f.txtOut.Text.ToString()) + "' where taksit_id=" + Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_id").ToString()) + "");
+                            GenelServis.calistir("update taksit set taksit_aciklama='" + sqlMetin(f.txtOut.Text) + "' where taksit_id=" + Convert.ToInt32(gridView1.GetRowCellValue(gridView1.FocusedRowHandle, "taksit_id").ToString()));
                             dgvtaksitgetir();
                         }
                     }
