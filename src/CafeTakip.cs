@@ -32,23 +32,23 @@ namespace EvneFen
         private void CafeTakip_Load(object sender, EventArgs e)
         {
 
-            System.Data.DataTable dtbl = GenelServis.goster("select * from cafe_ayar where ca_subeAdi='" + MySqlHelper.EscapeString(GenelServis.KullaniciSubeAdi) + "'").Tables[0];
+            System.Data.DataTable bolumler = GenelServis.goster("select * from cafe_ayar where ca_subeAdi='" + MySqlHelper.EscapeString(GenelServis.KullaniciSubeAdi) + "'").Tables[0];
 
             xtb.TabPages.Clear();
 
-            for (int i = 0; i < dtbl.Rows.Count; i++)
+            for (int i = 0; i < bolumler.Rows.Count; i++)
             {
                 XtraTabPage xpage = new XtraTabPage();
 
-                xpage.Name = dtbl.Rows[i]["ca_masaBolum"].ToString();
-                xpage.Tag = dtbl.Rows[i]["ca_masaBolum"].ToString();
+                xpage.Name = bolumler.Rows[i]["ca_masaBolum"].ToString();
+                xpage.Tag = bolumler.Rows[i]["ca_masaBolum"].ToString();
                 // Underscores in the section name show as spaces on the tab; Name and Tag keep the
                 // raw value, which the lookups below depend on.
-                xpage.Text = dtbl.Rows[i]["ca_masaBolum"].ToString().Replace("_", " ");
+                xpage.Text = bolumler.Rows[i]["ca_masaBolum"].ToString().Replace("_", " ");
 
                 FlowLayoutPanel pnl_fl = new FlowLayoutPanel();
                 pnl_fl.Dock = DockStyle.Fill;
-                pnl_fl.Name = "pnl_" + dtbl.Rows[i]["ca_masaBolum"].ToString();
+                pnl_fl.Name = "pnl_" + bolumler.Rows[i]["ca_masaBolum"].ToString();
                 xpage.Controls.Add(pnl_fl);
                 xtb.TabPages.Add(xpage);
             }
@@ -56,24 +56,24 @@ namespace EvneFen
             if (xtb.TabPages.Count == 0) return;
             xtb.SelectedTabPageIndex = 0;
 
-            System.Data.DataTable bdtbl = GenelServis.goster("select * from cafe_ayar where ca_subeAdi='" + MySqlHelper.EscapeString(GenelServis.KullaniciSubeAdi) + "' and ca_masaBolum='" + MySqlHelper.EscapeString(xtb.SelectedTabPage.Name.ToString()) + "'").Tables[0];
-            if (bdtbl.Rows.Count > 0)
+            System.Data.DataTable bolumAyar = GenelServis.goster("select * from cafe_ayar where ca_subeAdi='" + MySqlHelper.EscapeString(GenelServis.KullaniciSubeAdi) + "' and ca_masaBolum='" + MySqlHelper.EscapeString(xtb.SelectedTabPage.Name) + "'").Tables[0];
+            if (bolumAyar.Rows.Count > 0)
             {
                 // Table count is looked up by the branch and section name; if no row matches,
                 // the count from the previous section (or 10 at start) is kept.
-                MasaAdedi = Convert.ToInt32(bdtbl.Rows[0]["ca_masaAdet"].ToString());
+                MasaAdedi = Convert.ToInt32(bolumAyar.Rows[0]["ca_masaAdet"].ToString());
             }
 
-            FlowLayoutPanel flw = (FlowLayoutPanel)xtb.SelectedTabPage.Controls.Find("pnl_" + xtb.SelectedTabPage.Name.ToString(), true).FirstOrDefault();
+            FlowLayoutPanel flw = (FlowLayoutPanel)xtb.SelectedTabPage.Controls.Find("pnl_" + xtb.SelectedTabPage.Name, true).FirstOrDefault();
             for (int i = 1; i <= MasaAdedi; i++)
             {
 
                 // Each table control is found by the name "number_section", so an existing tile is
                 // refreshed rather than added a second time.
-                CafeMasalar ms = (CafeMasalar)flw.Controls.Find(i.ToString() + "_" + xtb.SelectedTabPage.Name.ToString(), true).FirstOrDefault();
+                CafeMasalar ms = (CafeMasalar)flw.Controls.Find(i.ToString() + "_" + xtb.SelectedTabPage.Name, true).FirstOrDefault();
                 if (ms == null)
                 {
-                    UserControl a = new CafeMasalar(i, xtb.SelectedTabPage.Name.ToString());
+                    UserControl a = new CafeMasalar(i, xtb.SelectedTabPage.Name);
                     flw.Controls.Add(a);
                 }
                 else
@@ -85,7 +85,7 @@ namespace EvneFen
             // From here on, tab changes rebuild tables; before this, the Clear/Add calls above
             // would trigger that handler too early.
             programacildi = true;
-            th = new Thread(ExecuteInForeground);
+            th = new Thread(YenilemeDongusu);
             th.IsBackground = true;
             th.Start();
         }
@@ -93,7 +93,7 @@ namespace EvneFen
         /// Runs for the life of the form and refreshes the visible tab every 5 seconds. ControlEkle
         /// is not awaited, so a slow refresh can overlap the next one.
         /// </summary>
-        private void ExecuteInForeground()
+        private void YenilemeDongusu()
         {
             while (true)
             {
@@ -113,16 +113,16 @@ namespace EvneFen
                 {
                     Invoke(new MethodInvoker(delegate
                     {
-                        FlowLayoutPanel flw = (FlowLayoutPanel)xtb.SelectedTabPage.Controls.Find("pnl_" + xtb.SelectedTabPage.Name.ToString(), true).FirstOrDefault();
+                        FlowLayoutPanel flw = (FlowLayoutPanel)xtb.SelectedTabPage.Controls.Find("pnl_" + xtb.SelectedTabPage.Name, true).FirstOrDefault();
                         // Loops over the tiles already in the panel instead of the configured count, so
                         // this refresh never adds tables beyond those present.
                         for (int i = 1; i <= flw.Controls.Count; i++)
                         {
-                            CafeMasalar ms = (CafeMasalar)flw.Controls.Find(i.ToString() + "_" + xtb.SelectedTabPage.Name.ToString(), true).FirstOrDefault();
+                            CafeMasalar ms = (CafeMasalar)flw.Controls.Find(i.ToString() + "_" + xtb.SelectedTabPage.Name, true).FirstOrDefault();
 
                             if (ms == null)
                             {
-                                UserControl a = new CafeMasalar(i, xtb.SelectedTabPage.Name.ToString());
+                                UserControl a = new CafeMasalar(i, xtb.SelectedTabPage.Name);
                                 flw.Controls.Add(a);
                             }
                             else
@@ -158,20 +158,20 @@ namespace EvneFen
         {
             if (programacildi == true)
             {
-                System.Data.DataTable bdtbl = GenelServis.goster("select * from cafe_ayar where ca_subeAdi='" + MySqlHelper.EscapeString(GenelServis.KullaniciSubeAdi) + "' and ca_masaBolum='" + MySqlHelper.EscapeString(xtb.SelectedTabPage.Name.ToString()) + "'").Tables[0];
-                if (bdtbl.Rows.Count > 0)
+                System.Data.DataTable bolumAyar = GenelServis.goster("select * from cafe_ayar where ca_subeAdi='" + MySqlHelper.EscapeString(GenelServis.KullaniciSubeAdi) + "' and ca_masaBolum='" + MySqlHelper.EscapeString(xtb.SelectedTabPage.Name) + "'").Tables[0];
+                if (bolumAyar.Rows.Count > 0)
                 {
-                    MasaAdedi = Convert.ToInt32(bdtbl.Rows[0]["ca_masaAdet"].ToString());
+                    MasaAdedi = Convert.ToInt32(bolumAyar.Rows[0]["ca_masaAdet"].ToString());
                 }
 
-                FlowLayoutPanel flw = (FlowLayoutPanel)xtb.SelectedTabPage.Controls.Find("pnl_" + xtb.SelectedTabPage.Name.ToString(), true).FirstOrDefault();
+                FlowLayoutPanel flw = (FlowLayoutPanel)xtb.SelectedTabPage.Controls.Find("pnl_" + xtb.SelectedTabPage.Name, true).FirstOrDefault();
                 for (int i = 1; i <= MasaAdedi; i++)
                 {
 
-                    CafeMasalar ms = (CafeMasalar)flw.Controls.Find(i.ToString() + "_" + xtb.SelectedTabPage.Name.ToString(), true).FirstOrDefault();
+                    CafeMasalar ms = (CafeMasalar)flw.Controls.Find(i.ToString() + "_" + xtb.SelectedTabPage.Name, true).FirstOrDefault();
                     if (ms == null)
                     {
-                        UserControl a = new CafeMasalar(i, xtb.SelectedTabPage.Name.ToString());
+                        UserControl a = new CafeMasalar(i, xtb.SelectedTabPage.Name);
                         flw.Controls.Add(a);
                     }
                     else
