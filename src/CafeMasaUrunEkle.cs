@@ -41,7 +41,7 @@ namespace EvneFen
             // doubles, so their decimal separator follows the current culture; trTR() restores it
             // once the insert has run.
             GenelServis.enGB();
-            string kaydet = @"INSERT INTO `cafetakip_islemler` (
+            string sorgu = @"INSERT INTO `cafetakip_islemler` (
                                                   `ct_masano`,ct_masabolum,
                                                   `cti_urunad`,
                                                   `cti_urunid`,
@@ -64,19 +64,19 @@ namespace EvneFen
                                                     '" + GenelServis.KullaniciIdLogin + @"',
                                                     '" + MySqlHelper.EscapeString(GenelServis.KullaniciSubeAdi) + @"'
                                                   );";
-            GenelServis.calistir(kaydet);
+            GenelServis.calistir(sorgu);
 
             GenelServis.trTR();
             // A table is keyed by number and section together, so table 3 in two sections counts
             // as two tables. Zero rows means this is the table's first order, so it gets both
             // timestamps; otherwise only the latest-order time moves.
             if (Convert.ToInt32(GenelServis.goster("SELECT COALESCE(COUNT(ct_masano),0) AS tplm FROM cafetakip WHERE ct_masano='" + masano + "' and ct_masabolum='" + MySqlHelper.EscapeString(bolum) + "'").Tables[0].Rows[0][0]) > 0)
-                kaydet = "update `cafetakip` set ct_sonsip='" + GenelServis.tarihFormatla(DateTime.Now, "simdi") + "' where ct_masano='" + masano + "'  and ct_masabolum='" + MySqlHelper.EscapeString(bolum) + "'";
+                sorgu = "update `cafetakip` set ct_sonsip='" + GenelServis.tarihFormatla(DateTime.Now, "simdi") + "' where ct_masano='" + masano + "'  and ct_masabolum='" + MySqlHelper.EscapeString(bolum) + "'";
             else
             {
                 // On the first order, the first-order and latest-order times are both taken from
                 // DateTime.Now, so they can differ by the moment between the two calls.
-                kaydet = @"insert into `cafetakip` (
+                sorgu = @"insert into `cafetakip` (
                                           `ct_masano`,ct_masabolum,
                                           `ct_ilksip`,
                                           `ct_sonsip`,
@@ -90,7 +90,7 @@ namespace EvneFen
                                             '" + MySqlHelper.EscapeString(GenelServis.KullaniciSubeAdi) + @"'
                                           )";
             }
-            GenelServis.calistir(kaydet);
+            GenelServis.calistir(sorgu);
             // The quantity goes back to 1 after every add, so the next tap adds a single item
             // unless staff change it.
             frm.txtMiktar.Text = "1";
