@@ -47,7 +47,7 @@ namespace EvneFen
             this.label15 = new System.Windows.Forms.Label();
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.btnCariIptal = new System.Windows.Forms.Button();
-            this.brnCariSec = new System.Windows.Forms.Button();
+            this.btnCariSec = new System.Windows.Forms.Button();
             this.txtYetkili = new DevExpress.XtraEditors.TextEdit();
             this.txtUnvan = new DevExpress.XtraEditors.TextEdit();
             this.label16 = new System.Windows.Forms.Label();
@@ -412,7 +412,7 @@ namespace EvneFen
             // groupControl2
             // 
             this.groupControl2.Controls.Add(this.btnCariIptal);
-            this.groupControl2.Controls.Add(this.brnCariSec);
+            this.groupControl2.Controls.Add(this.btnCariSec);
             this.groupControl2.Controls.Add(this.txtYetkili);
             this.groupControl2.Controls.Add(this.txtUnvan);
             this.groupControl2.Controls.Add(this.label16);
@@ -438,20 +438,20 @@ namespace EvneFen
             this.btnCariIptal.UseVisualStyleBackColor = false;
             this.btnCariIptal.Click += new System.EventHandler(this.btnCariIptal_Click);
             // 
-            // brnCariSec
+            // btnCariSec
             // 
-            this.brnCariSec.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-            this.brnCariSec.BackColor = System.Drawing.Color.SteelBlue;
-            this.brnCariSec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.brnCariSec.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
-            this.brnCariSec.ForeColor = System.Drawing.Color.White;
-            this.brnCariSec.Location = new System.Drawing.Point(211, 100);
-            this.brnCariSec.Name = "brnCariSec";
-            this.brnCariSec.Size = new System.Drawing.Size(94, 32);
-            this.brnCariSec.TabIndex = 123;
-            this.brnCariSec.Text = "Cari Seç";
-            this.brnCariSec.UseVisualStyleBackColor = false;
-            this.brnCariSec.Click += new System.EventHandler(this.brnCariSec_Click);
+            this.btnCariSec.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnCariSec.BackColor = System.Drawing.Color.SteelBlue;
+            this.btnCariSec.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.btnCariSec.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(162)));
+            this.btnCariSec.ForeColor = System.Drawing.Color.White;
+            this.btnCariSec.Location = new System.Drawing.Point(211, 100);
+            this.btnCariSec.Name = "btnCariSec";
+            this.btnCariSec.Size = new System.Drawing.Size(94, 32);
+            this.btnCariSec.TabIndex = 123;
+            this.btnCariSec.Text = "Cari Seç";
+            this.btnCariSec.UseVisualStyleBackColor = false;
+            this.btnCariSec.Click += new System.EventHandler(this.btnCariSec_Click);
             // 
             // txtYetkili
             // 
@@ -624,7 +624,7 @@ namespace EvneFen
         private System.Windows.Forms.Label label15;
         private DevExpress.XtraEditors.GroupControl groupControl2;
         private System.Windows.Forms.Button btnCariIptal;
-        private System.Windows.Forms.Button brnCariSec;
+        private System.Windows.Forms.Button btnCariSec;
         private DevExpress.XtraEditors.TextEdit txtYetkili;
         private DevExpress.XtraEditors.TextEdit txtUnvan;
         private System.Windows.Forms.Label label16;

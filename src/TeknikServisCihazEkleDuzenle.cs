@@ -73,11 +73,11 @@ namespace EvneFen
                 // The linked account is read only to show its title and contact name. Those two
                 // boxes are read-only, so the stored account id changes only through the select
                 // and clear buttons.
-                DataTable tbl_30 = GenelServis.goster("select * from cari_kart where cari_id = '" + sqlTemizle(this.teknikservis_cihaz_cari_id) + "'").Tables[0];
-                if (tbl_30.Rows.Count > 0)
+                DataTable tblCari = GenelServis.goster("select * from cari_kart where cari_id = '" + sqlTemizle(this.teknikservis_cihaz_cari_id) + "'").Tables[0];
+                if (tblCari.Rows.Count > 0)
                 {
-                    this.txtUnvan.Text = tbl_30.Rows[0]["cari_unvan"].ToString();
-                    this.txtYetkili.Text = tbl_30.Rows[0]["cari_adsoyad"].ToString();
+                    this.txtUnvan.Text = tblCari.Rows[0]["cari_unvan"].ToString();
+                    this.txtYetkili.Text = tblCari.Rows[0]["cari_adsoyad"].ToString();
                 }
                 else
                 {
@@ -125,7 +125,7 @@ namespace EvneFen
             this.txtYetkili.Text = "";
         }
 
-        private void brnCariSec_Click(object sender, EventArgs e)
+        private void btnCariSec_Click(object sender, EventArgs e)
         {
             using (CariHesaplarCariSec frm = new CariHesaplarCariSec())
             {

@@ -41,7 +41,7 @@ namespace EvneFen.Tests
             Ortam.Al<RichTextBox>(form, "teknikservis_cihaz_aciklama").Text = "Kağıt sıkıştırıyor";
             Ortam.Al<DateEdit>(form, "teknikservis_cihaz_garantibitis").DateTime = new DateTime(2028, 5, 31);
             Ortam.Al<CheckEdit>(form, "teknikservis_cihaz_cihazaktif").Checked = true;
-            Ortam.Diyalog<CariHesaplarCariSec>(sec => Ortam.Tikla(Ortam.Al<Control>(sec, "btnSec")), () => Ortam.Tikla(Ortam.Al<Control>(form, "brnCariSec")));
+            Ortam.Diyalog<CariHesaplarCariSec>(sec => Ortam.Tikla(Ortam.Al<Control>(sec, "btnSec")), () => Ortam.Tikla(Ortam.Al<Control>(form, "btnCariSec")));
             Assert.Equal("Müşteri Ltd.", Ortam.Al<TextEdit>(form, "txtUnvan").Text);
             Assert.Equal("Ali Veli", Ortam.Al<TextEdit>(form, "txtYetkili").Text);
             Ortam.Tikla(Ortam.Al<Control>(form, "btnKaydet"));
