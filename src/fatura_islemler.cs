@@ -68,8 +68,7 @@ namespace EvneFen
         { 
             // The id is stored only with its customer row; with none found, ckb keeps the previous customer.
             string s = "select * from cari_kart where cari_id='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(secilenCariIdGelen) + "'"; 
-            System.Data.DataSet ds = new System.Data.DataSet(); 
-            ds = GenelServis.goster(s, false); 
+            System.Data.DataSet ds = GenelServis.goster(s, false); 
             // With no matching row, the form fields and the other customer details keep their
             // previous values.
             if (ds.Tables[0].Rows.Count > 0) 
@@ -208,7 +207,7 @@ namespace EvneFen
             if (cmbFaturaTanimli.Items.Count > 0)
             {
                 // Choosing "Yok" or a placeholder row clears the title and the text.
-                if (cmbFaturaTanimli.SelectedValue.ToString() != "System.Data.DataRowView" && cmbFaturaTanimli.Text.ToString() != "Yok")
+                if (cmbFaturaTanimli.SelectedValue.ToString() != "System.Data.DataRowView" && cmbFaturaTanimli.Text != "Yok")
                 {
                     txtFaturaBaslik.Text = cmbFaturaTanimli.Text;
                     txtFaturaAciklama.Text = GenelServis.gosterTekSutun("select aciklamaDetay from fatura_irsaliye_aciklama where id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(cmbFaturaTanimli.SelectedValue.ToString()) + "'", false);
@@ -227,7 +226,7 @@ namespace EvneFen
             // The note is saved under the user's branch name and user id, so the user id must be
             // numeric because it is not quoted. Every click inserts a new row, even if the same
             // title already exists.
-            string sorgu ="INSERT INTO `fatura_irsaliye_aciklama` (\r\n                                          `aciklamaBaslik`,\r\n                                          `aciklamaDetay`,\r\n                                          `subeAdi`,\r\n                                          `kullanici_id`\r\n                                        )\r\n                                        VALUES\r\n                                          (\r\n                                             '"+MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtFaturaBaslik.Text.ToString())+"',\r\n                                              '"+MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtFaturaAciklama.Text.ToString())+"',\r\n                                    '"+MySql.Data.MySqlClient.MySqlHelper.EscapeString(Convert.ToString(GenelServis.KullaniciSubeAdi))+"',\r\n                                     "+GenelServis.KullaniciIdLogin+")";
+            string sorgu ="INSERT INTO `fatura_irsaliye_aciklama` (\r\n                                          `aciklamaBaslik`,\r\n                                          `aciklamaDetay`,\r\n                                          `subeAdi`,\r\n                                          `kullanici_id`\r\n                                        )\r\n                                        VALUES\r\n                                          (\r\n                                             '"+MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtFaturaBaslik.Text)+"',\r\n                                              '"+MySql.Data.MySqlClient.MySqlHelper.EscapeString(txtFaturaAciklama.Text)+"',\r\n                                    '"+MySql.Data.MySqlClient.MySqlHelper.EscapeString(GenelServis.KullaniciSubeAdi)+"',\r\n                                     "+GenelServis.KullaniciIdLogin+")";
             GenelServis.calistir(sorgu);
             GenelServis.mesajBilgi("Kayıt Edildi","Kayıt başarılı şekilde eklendi.","ok"); 
         }
