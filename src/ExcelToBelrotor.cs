@@ -296,9 +296,8 @@ namespace EvneFen
                 // The dialog is disposed only on the OK path; the path is copied out before
                 // disposing.
                 sfd.Dispose();
-                string dosya = yol;
                 byte[] dizi = Properties.Resources.Stok_Kartlari;
-                try { System.IO.File.WriteAllBytes(dosya, dizi); }
+                try { System.IO.File.WriteAllBytes(yol, dizi); }
                 catch (System.IO.IOException ex) { GenelServis.mesajBilgi("Uyarı", ex.Message, "ok"); return; }
                 ReadExcelFile(yol, this.gridView1, "Stok Kartları");
                 GenelServis.mesajBilgi("Bilgi", "Excel dosyası başarıyla dışarı çıkarıldı!", "ok");
