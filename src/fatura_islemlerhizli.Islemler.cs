@@ -246,12 +246,12 @@ namespace EvneFen
         {
             if (txtFaturaOdenen.Text.Contains(","))
             {
-                if (!Char.IsNumber(e.KeyChar) && !(e.KeyChar == 08))
+                if (!Char.IsNumber(e.KeyChar) && !(e.KeyChar == (char)Keys.Back))
                     e.Handled = true;
             }
             else
             {
-                if (!Char.IsNumber(e.KeyChar) && (e.KeyChar != ',') && !(e.KeyChar == 08))
+                if (!Char.IsNumber(e.KeyChar) && (e.KeyChar != ',') && !(e.KeyChar == (char)Keys.Back))
                     e.Handled = true;
             }
         }
