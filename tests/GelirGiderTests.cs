@@ -13,7 +13,7 @@ namespace EvneFen.Tests
         Form1 anaForm;
         GelirGider liste;
 
-        /// <summary>Login, one cash box and one bank of the branch (issue 3's screens make them), and the list as Form1 opens it.</summary>
+        /// <summary>Login, one cash box and one bank of the branch, and the list as Form1 opens it.</summary>
         void Hazirla()
         {
             anaForm = Ortam.GirisYap();
