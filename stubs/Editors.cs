@@ -321,7 +321,7 @@ namespace DevExpress.XtraEditors
         public LineLocation LineLocation { get; set; }
     }
 
-    public class ButtonImageOptions
+    public class SimpleButtonImageOptions
     {
         public DevExpress.Utils.Svg.SvgImage SvgImage { get; set; }
         public Size SvgImageSize { get; set; }
@@ -333,7 +333,7 @@ namespace DevExpress.XtraEditors
     {
         public SimpleButton() { Appearance.Bind(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public ButtonImageOptions ImageOptions { get; } = new ButtonImageOptions();
+        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
     }
 
     public class GroupControl : GroupBox, System.ComponentModel.ISupportInitialize

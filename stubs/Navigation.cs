@@ -50,11 +50,11 @@ namespace DevExpress.XtraBars.Navigation
         }
         public AccordionElementCollection Elements { get; }
         public ElementStyle Style { get; set; }
-        public SimpleButtonImageOptions ImageOptions { get; } = new SimpleButtonImageOptions();
+        public AccordionControlImageOptions ImageOptions { get; } = new AccordionControlImageOptions();
         public bool Expanded { get; set; }
     }
 
-    public class SimpleButtonImageOptions : ButtonImageOptions { }
+    public class AccordionControlImageOptions : SimpleButtonImageOptions { }
 
     public class AccordionControlSeparator : AccordionControlElement
     {
