@@ -94,7 +94,7 @@ namespace EvneFen
             // The quantity goes back to 1 after every add, so the next tap adds a single item
             // unless staff change it.
             frm.txtMiktar.Text = "1";
-            frm.bankagetir();
+            frm.siparisgetir();
         }
 
     }

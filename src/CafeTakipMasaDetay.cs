@@ -29,11 +29,11 @@ namespace EvneFen
             foreach (DataRow r in urunler.Rows)
                 pnlUrunler.Controls.Add(new CafeMasaUrunEkle(masano, bolum, Convert.ToInt32(r["stok_kart_id"]), r["stok_kart_ad"].ToString(),
                     Convert.ToDouble(r["stok_kart_satisfiyat1"]), Convert.ToDouble(r["stok_kart_alisfiyat"]), this));
-            bankagetir();
+            siparisgetir();
         }
 
         /// <summary>Lists the table's orders.</summary>
-        public void bankagetir()
+        public void siparisgetir()
         {
             gridControl1.DataSource = GenelServis.goster(@"select cti_urunad as `Ürün`, cti_adet as `Adet`, cti_satisfiyat as `Fiyat`,
                 cast(cti_adet*cti_satisfiyat as decimal(18,2)) as `Tutar`, cti_islemtarihi as `Saat` from cafetakip_islemler
