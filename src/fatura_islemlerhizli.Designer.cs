@@ -24,7 +24,7 @@ namespace EvneFen
         }
 
         /// <summary>
-        /// Builds the layout. KeyPreview sends keys to fatura_islemler_KeyDown before the focused
+        /// Builds the layout. KeyPreview sends keys to fatura_islemlerhizli_KeyDown before the focused
         /// editor; the invoice date, document number and exchange-rate fields sit on
         /// xtraTabControl3, which starts hidden.
         /// </summary>
@@ -1104,8 +1104,8 @@ namespace EvneFen
             Name = "fatura_islemlerhizli";
             StartPosition = FormStartPosition.CenterScreen;
             Text = "FATURA";
-            Load += fatura_islemler_Load;
-            KeyDown += fatura_islemler_KeyDown;
+            Load += fatura_islemlerhizli_Load;
+            KeyDown += fatura_islemlerhizli_KeyDown;
             ((System.ComponentModel.ISupportInitialize)xtraTabControl1).EndInit();
             xtraTabControl1.ResumeLayout(false);
             xtraTabPage1.ResumeLayout(false);

@@ -24,7 +24,7 @@ namespace EvneFen
             InitializeComponent();
         }
 
-        private void fatura_islemler_Load(object sender, EventArgs e)
+        private void fatura_islemlerhizli_Load(object sender, EventArgs e)
         {
             satirlar = GenelServis.goster("select fatura_isl_stok_id, fatura_isl_urunad, fatura_isl_barkod, fatura_isl_miktar, fatura_isl_birimfiyat, fatura_isl_kdvoran, fatura_isl_otvoran, fatura_isl_aratoplam, fatura_isl_kdvtutar, fatura_isl_otvtutar, fatura_isl_iskontotoplam, fatura_isl_geneltoplam from fatura_isl where fatura_isl_id=0").Tables[0];
             gridView1.OptionsBehavior.ReadOnly = true;
@@ -368,7 +368,7 @@ namespace EvneFen
             this.Close();
         }
 
-        private void fatura_islemler_KeyDown(object sender, KeyEventArgs e)
+        private void fatura_islemlerhizli_KeyDown(object sender, KeyEventArgs e)
         {
             switch (e.KeyCode)
             {
