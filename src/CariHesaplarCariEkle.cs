@@ -469,8 +469,7 @@ namespace EvneFen
 
         private void btnCariGrupEkle_Click(object sender, EventArgs e)
         {
-            // Id 0 opens the group form in add mode. The group combo here is not reloaded
-            // afterwards.
+            // Id 0 opens the group form in add mode; saving there reloads the group combo here.
             GenelServis.FormCalistir(new CariHesaplarCariGrupEkleDuzenle(0));
         }
 
