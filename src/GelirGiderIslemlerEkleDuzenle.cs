@@ -44,7 +44,7 @@ namespace EvneFen
 
             GenelServis.enGB();
             
-            string applicationSQLquery = $@"INSERT INTO `gelirgider_isl` (
+            string gelirGiderIslSorgu = $@"INSERT INTO `gelirgider_isl` (
                                                   `gelirgider_isl_gelirgider_id`,
                                                   `gelirgider_isl_tip`,
                                                   `gelirgider_isl_odemesekli`,
@@ -70,7 +70,7 @@ namespace EvneFen
                                                             {GenelServis.KullaniciIdLogin}
                                                   );
                                                 ";
-             int gelenislemid = Convert.ToInt32(GenelServis.calistir(applicationSQLquery, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+             int gelenislemid = Convert.ToInt32(GenelServis.calistir(gelirGiderIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
             GenelServis.trTR();
 
             if (cbOdemeDurum.Text=="Ödendi")
@@ -82,7 +82,7 @@ namespace EvneFen
                     if (cbOdemeSekli.Text == "Nakit")
                     {
                         GenelServis.enGB();
-                        string sorguislcvp = $@"INSERT INTO `kasa_isl` (
+                        string kasaIslSorgu = $@"INSERT INTO `kasa_isl` (
                                                           `kasa_isl_kasa_id`,
                                                           `kasa_isl_tarih`,
                                                           `kasa_isl_odemesekli`,
@@ -110,18 +110,18 @@ namespace EvneFen
 
 
 
-                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc} where gelirgider_isl_id = {gelenislemid}";
-                        GenelServis.calistir(supdateislem2);
+                        string kasaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc} where gelirgider_isl_id = {gelenislemid}";
+                        GenelServis.calistir(kasaIslIdSorgu);
                         GenelServis.trTR();
                     }
                     else if (cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı")
                     {
                         GenelServis.enGB();
-                        string sorguislcvp = $@"INSERT INTO `banka_isl` (
+                        string bankaIslSorgu = $@"INSERT INTO `banka_isl` (
                                                           `banka_isl_banka_id`,
                                                           `banka_isl_tarih`,
                                                           `banka_isl_odemesekli`,
@@ -147,13 +147,13 @@ namespace EvneFen
                                                               '{gelenislemid}'
                                                           );";
 
-                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc} where gelirgider_isl_id = {gelenislemid}";
+                        string bankaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc} where gelirgider_isl_id = {gelenislemid}";
 
-                        GenelServis.calistir(supdateislem2);
+                        GenelServis.calistir(bankaIslIdSorgu);
                         GenelServis.trTR();
                     }
                 }
@@ -197,7 +197,7 @@ namespace EvneFen
             islemtutari = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
 
             GenelServis.enGB();
-            string gelen_islsupdate = $@"update `gelirgider_isl` set
+            string gelirGiderIslSorgu = $@"update `gelirgider_isl` set
                                                   `gelirgider_isl_tip`='{cbTip.Text}',
                                                   `gelirgider_isl_odemesekli`='{cbOdemeSekli.Text}',
                                                   `gelirgider_isl_durumu`='{cbOdemeDurum.Text}',
@@ -208,7 +208,7 @@ namespace EvneFen
                                                   `gelirgider_isl_subeAdi`='{GenelServis.KullaniciSubeAdi}',
                                                   `gelirgider_isl_kullanici_id`={GenelServis.KullaniciIdLogin} where gelirgider_isl_id={GelirGiderIslemId}";
 
-            GenelServis.calistir(gelen_islsupdate, new MySqlParameter("@evrakno", txtEvrakNo.Text));
+            GenelServis.calistir(gelirGiderIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text));
             GenelServis.trTR();
 
             if (secimdurum == cbOdemeDurum.Text)
@@ -223,7 +223,7 @@ namespace EvneFen
                             if (cbOdemeSekli.Text == "Nakit")
                             {
                                 GenelServis.enGB();
-                                string sorguislcvp = $@"update `kasa_isl` set
+                                string kasaIslSorgu = $@"update `kasa_isl` set
                                                           `kasa_isl_kasa_id`= '{cbBankaKasa.SelectedValue}',
                                                           `kasa_isl_tarih`='{dtTarih}',
                                                           `kasa_isl_odemesekli`='Nakit',
@@ -234,13 +234,13 @@ namespace EvneFen
                                                           `kasa_isl_subeAdi`='{GenelServis.KullaniciSubeAdi}',
                                                           `kasa_isl_kullanici_id`={GenelServis.KullaniciIdLogin}  where
                                                           `kasa_isl_gelirgider_isl_id`= '{GelirGiderIslemId}'";//islemin kendi id si
-                                GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text));
+                                GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text));
                                 GenelServis.trTR();
                             }
                             else if (cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı")
                             {
                                 GenelServis.enGB();
-                                string sorguislcvp = $@"update `banka_isl` set
+                                string bankaIslSorgu = $@"update `banka_isl` set
                                                           `banka_isl_banka_id`='{cbBankaKasa.SelectedValue}',
                                                           `banka_isl_tarih`='{dtTarih}',
                                                           `banka_isl_odemesekli`='{cbOdemeSekli.Text}',
@@ -251,7 +251,7 @@ namespace EvneFen
                                                           `banka_isl_subeAdi`='{GenelServis.KullaniciSubeAdi}',
                                                           `banka_isl_kullanici_id`= {GenelServis.KullaniciIdLogin} where
                                                           `banka_isl_gelirgider_isl_id` = '{GelirGiderIslemId}'";//islemin kendi id si
-                                GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text));
+                                GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text));
                                 GenelServis.trTR();
                             }
                         }
@@ -267,7 +267,7 @@ namespace EvneFen
 
 
                                 GenelServis.enGB();
-                                string sorguislcvp = $@"INSERT INTO `kasa_isl` (
+                                string kasaIslSorgu = $@"INSERT INTO `kasa_isl` (
                                                           `kasa_isl_kasa_id`,
                                                           `kasa_isl_tarih`,
                                                           `kasa_isl_odemesekli`,
@@ -294,13 +294,13 @@ namespace EvneFen
                                                           );";
 
 
-                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                                 GenelServis.trTR();
 
                                 GenelServis.enGB();
-                                string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc},gelirgider_isl_banka_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                                string kasaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc},gelirgider_isl_banka_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
-                                GenelServis.calistir(supdateislem2);
+                                GenelServis.calistir(kasaIslIdSorgu);
                                 GenelServis.trTR();
                             }
                             else if (cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı")
@@ -314,7 +314,7 @@ namespace EvneFen
                                     GenelServis.calistir("delete from banka_isl where banka_isl_id=@id", new MySqlParameter("@id", gelirgider_isl_banka_isl_id));
                                 }
                                 GenelServis.enGB();
-                                string sorguislcvp = $@"INSERT INTO `banka_isl` (
+                                string bankaIslSorgu = $@"INSERT INTO `banka_isl` (
                                                           `banka_isl_banka_id`,
                                                           `banka_isl_tarih`,
                                                           `banka_isl_odemesekli`,
@@ -340,12 +340,12 @@ namespace EvneFen
                                                               '{GelirGiderIslemId}'
                                                           );";
 
-                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                                 GenelServis.trTR();
                                 GenelServis.enGB();
-                                string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc},gelirgider_isl_kasa_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                                string bankaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc},gelirgider_isl_kasa_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
-                                GenelServis.calistir(supdateislem2);
+                                GenelServis.calistir(bankaIslIdSorgu);
                                 GenelServis.trTR();
                             }
                         }
@@ -358,18 +358,18 @@ namespace EvneFen
 
                         GenelServis.calistir("delete from banka_isl where banka_isl_id=" + gelirgider_isl_banka_isl_id);
                         GenelServis.enGB();
-                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                        string bankaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
-                        GenelServis.calistir(supdateislem2);
+                        GenelServis.calistir(bankaIslIdSorgu);
                         GenelServis.trTR();
                     }
                     if (gelirgider_isl_kasa_isl_id != 0)
                     {
                         GenelServis.calistir("delete from kasa_isl where kasa_isl_id=" + gelirgider_isl_kasa_isl_id);
                         GenelServis.enGB();
-                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                        string kasaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
-                        GenelServis.calistir(supdateislem2);
+                        GenelServis.calistir(kasaIslIdSorgu);
                         GenelServis.trTR();
                     }
                 }
@@ -385,7 +385,7 @@ namespace EvneFen
                         if (cbOdemeSekli.Text == "Nakit")
                         {
                             GenelServis.enGB();
-                            string sorguislcvp = $@"INSERT INTO `kasa_isl` (
+                            string kasaIslSorgu = $@"INSERT INTO `kasa_isl` (
                                                           `kasa_isl_kasa_id`,
                                                           `kasa_isl_tarih`,
                                                           `kasa_isl_odemesekli`,
@@ -411,19 +411,19 @@ namespace EvneFen
                                                             '{GelirGiderIslemId}'
                                                           );";
 
-                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                             GenelServis.trTR();
 
                             GenelServis.enGB();
-                            string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc},gelirgider_isl_banka_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                            string kasaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc},gelirgider_isl_banka_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
-                            GenelServis.calistir(supdateislem2);
+                            GenelServis.calistir(kasaIslIdSorgu);
                             GenelServis.trTR();
                         }
                         else if (cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı")
                         {
                             GenelServis.enGB();
-                            string sorguislcvp = $@"INSERT INTO `banka_isl` (
+                            string bankaIslSorgu = $@"INSERT INTO `banka_isl` (
                                                           `banka_isl_banka_id`,
                                                           `banka_isl_tarih`,
                                                           `banka_isl_odemesekli`,
@@ -449,13 +449,13 @@ namespace EvneFen
                                                               '{GelirGiderIslemId}'
                                                           );";
 
-                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(sorguislcvp, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                             GenelServis.trTR();
 
                             GenelServis.enGB();
-                            string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc},gelirgider_isl_kasa_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                            string bankaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc},gelirgider_isl_kasa_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
-                            GenelServis.calistir(supdateislem2);
+                            GenelServis.calistir(bankaIslIdSorgu);
                             GenelServis.trTR();
                         }
                     }
@@ -467,18 +467,18 @@ namespace EvneFen
 
                         GenelServis.calistir("delete from banka_isl where banka_isl_id=" + gelirgider_isl_banka_isl_id);
                         GenelServis.enGB();
-                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                        string bankaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
-                        GenelServis.calistir(supdateislem2);
+                        GenelServis.calistir(bankaIslIdSorgu);
                         GenelServis.trTR();
                     }
                     if (gelirgider_isl_kasa_isl_id != 0)
                     {
                         GenelServis.calistir("delete from kasa_isl where kasa_isl_id=" + gelirgider_isl_kasa_isl_id);
                         GenelServis.enGB();
-                        string supdateislem2 = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                        string kasaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = 0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
-                        GenelServis.calistir(supdateislem2);
+                        GenelServis.calistir(kasaIslIdSorgu);
                         GenelServis.trTR();
                     }
                 }
