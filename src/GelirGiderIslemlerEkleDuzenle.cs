@@ -77,8 +77,6 @@ namespace EvneFen
             {
                 if (chkKasaIsle.Checked == true)
                 {
-                    int isl_cvp_sonuc = 0;
-
                     if (cbOdemeSekli.Text == "Nakit")
                     {
                         GenelServis.enGB();
@@ -110,11 +108,11 @@ namespace EvneFen
 
 
 
-                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                        int kasa_isl_id = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string kasaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc} where gelirgider_isl_id = {gelenislemid}";
+                        string kasaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {kasa_isl_id} where gelirgider_isl_id = {gelenislemid}";
                         GenelServis.calistir(kasaIslIdSorgu);
                         GenelServis.trTR();
                     }
@@ -147,11 +145,11 @@ namespace EvneFen
                                                               '{gelenislemid}'
                                                           );";
 
-                        isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                        int banka_isl_id = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                         GenelServis.trTR();
 
                         GenelServis.enGB();
-                        string bankaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc} where gelirgider_isl_id = {gelenislemid}";
+                        string bankaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {banka_isl_id} where gelirgider_isl_id = {gelenislemid}";
 
                         GenelServis.calistir(bankaIslIdSorgu);
                         GenelServis.trTR();
@@ -217,7 +215,6 @@ namespace EvneFen
                 {
                     if (chkKasaIsle.Checked == true)
                     {
-                        int isl_cvp_sonuc = 0;
                         if (cbOdemeSekli.Text == secimodemesekli && (gelirgider_isl_kasa_isl_id != 0 || gelirgider_isl_banka_isl_id != 0))
                         {//ödeme şekli güncellenmemiş tutar veya açıklama güncellemiş olabilir
                             if (cbOdemeSekli.Text == "Nakit")
@@ -294,11 +291,11 @@ namespace EvneFen
                                                           );";
 
 
-                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                                int kasa_isl_id = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                                 GenelServis.trTR();
 
                                 GenelServis.enGB();
-                                string kasaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc},gelirgider_isl_banka_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                                string kasaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {kasa_isl_id},gelirgider_isl_banka_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
                                 GenelServis.calistir(kasaIslIdSorgu);
                                 GenelServis.trTR();
@@ -340,10 +337,10 @@ namespace EvneFen
                                                               '{GelirGiderIslemId}'
                                                           );";
 
-                                isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                                int banka_isl_id = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                                 GenelServis.trTR();
                                 GenelServis.enGB();
-                                string bankaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc},gelirgider_isl_kasa_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                                string bankaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {banka_isl_id},gelirgider_isl_kasa_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
                                 GenelServis.calistir(bankaIslIdSorgu);
                                 GenelServis.trTR();
@@ -381,7 +378,6 @@ namespace EvneFen
                 {
                     if (chkKasaIsle.Checked == true)
                     {
-                        int isl_cvp_sonuc = 0;
                         if (cbOdemeSekli.Text == "Nakit")
                         {
                             GenelServis.enGB();
@@ -411,11 +407,11 @@ namespace EvneFen
                                                             '{GelirGiderIslemId}'
                                                           );";
 
-                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                            int kasa_isl_id = Convert.ToInt32(GenelServis.calistir(kasaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                             GenelServis.trTR();
 
                             GenelServis.enGB();
-                            string kasaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {isl_cvp_sonuc},gelirgider_isl_banka_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                            string kasaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_kasa_isl_id = {kasa_isl_id},gelirgider_isl_banka_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
                             GenelServis.calistir(kasaIslIdSorgu);
                             GenelServis.trTR();
@@ -449,11 +445,11 @@ namespace EvneFen
                                                               '{GelirGiderIslemId}'
                                                           );";
 
-                            isl_cvp_sonuc = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
+                            int banka_isl_id = Convert.ToInt32(GenelServis.calistir(bankaIslSorgu, new MySqlParameter("@evrakno", txtEvrakNo.Text)));
                             GenelServis.trTR();
 
                             GenelServis.enGB();
-                            string bankaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {isl_cvp_sonuc},gelirgider_isl_kasa_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
+                            string bankaIslIdSorgu = $"update gelirgider_isl set gelirgider_isl_banka_isl_id = {banka_isl_id},gelirgider_isl_kasa_isl_id=0 where gelirgider_isl_id = {GelirGiderIslemId}";
 
                             GenelServis.calistir(bankaIslIdSorgu);
                             GenelServis.trTR();
