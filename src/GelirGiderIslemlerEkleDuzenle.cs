@@ -26,11 +26,9 @@ namespace EvneFen
 
         private void btnKaydet_Click(object sender, EventArgs e)
         {
-           DateTime tarih = Convert.ToDateTime(dtpTarih.Text);
-           string dtTarih = GenelServis.tarihFormatla(tarih);
+            string tarih = GenelServis.tarihFormatla(Convert.ToDateTime(dtpTarih.Text));
            
 
-            double islemtutari = 0;
 
 
 
@@ -39,7 +37,7 @@ namespace EvneFen
                 MessageBox.Show("İşlem Tutarını Boş Bırakamazsınız.");
                 return;
             }
-            islemtutari = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
+            double islemtutari = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
 
 
             GenelServis.enGB();
@@ -63,7 +61,7 @@ namespace EvneFen
                                                     '{cbOdemeSekli.Text}',
                                                     '{cbOdemeDurum.Text}',
                                                     '{islemtutari}',
-                                                    '{dtTarih}',
+                                                    '{tarih}',
                                                     '{txtAciklama.Text.Replace("'", "''")}',
                                                     @evrakno,
                                                            '{GenelServis.KullaniciSubeAdi}',
@@ -95,7 +93,7 @@ namespace EvneFen
                                                         VALUES
                                                           (
                                                             '{cbBankaKasa.SelectedValue}',
-                                                            '{dtTarih}',
+                                                            '{tarih}',
                                                             'Nakit',
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
@@ -134,7 +132,7 @@ namespace EvneFen
                                                         VALUES
                                                           (
                                                             '{cbBankaKasa.SelectedValue}',
-                                                            '{dtTarih}',
+                                                            '{tarih}',
                                                             '{cbOdemeSekli.Text}',
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
@@ -180,10 +178,8 @@ namespace EvneFen
 
         private void btnGuncelle_Click(object sender, EventArgs e)
         {
-            DateTime tarih = Convert.ToDateTime(dtpTarih.Text);
-            string dtTarih = GenelServis.tarihFormatla(tarih);
+            string tarih = GenelServis.tarihFormatla(Convert.ToDateTime(dtpTarih.Text));
 
-            double islemtutari = 0;
 
 
 
@@ -192,7 +188,7 @@ namespace EvneFen
                 MessageBox.Show("İşlem Tutarını Boş Bırakamazsınız.");
                 return;
             }
-            islemtutari = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
+            double islemtutari = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
 
             GenelServis.enGB();
             string gelirGiderIslSorgu = $@"update `gelirgider_isl` set
@@ -200,7 +196,7 @@ namespace EvneFen
                                                   `gelirgider_isl_odemesekli`='{cbOdemeSekli.Text}',
                                                   `gelirgider_isl_durumu`='{cbOdemeDurum.Text}',
                                                   `gelirgider_isl_tutar`='{islemtutari}',
-                                                  `gelirgider_isl_tarih`='{dtTarih}',
+                                                  `gelirgider_isl_tarih`='{tarih}',
                                                   `gelirgider_isl_aciklama`='{txtAciklama.Text.Replace("'", "''")}',
                                                   `gelirgider_isl_evrakno`=@evrakno,
                                                   `gelirgider_isl_subeAdi`='{GenelServis.KullaniciSubeAdi}',
@@ -222,7 +218,7 @@ namespace EvneFen
                                 GenelServis.enGB();
                                 string kasaIslSorgu = $@"update `kasa_isl` set
                                                           `kasa_isl_kasa_id`= '{cbBankaKasa.SelectedValue}',
-                                                          `kasa_isl_tarih`='{dtTarih}',
+                                                          `kasa_isl_tarih`='{tarih}',
                                                           `kasa_isl_odemesekli`='Nakit',
                                                           `kasa_isl_tip`='{cbTip.Text}',
                                                           `kasa_isl_tutar`='{islemtutari}',
@@ -239,7 +235,7 @@ namespace EvneFen
                                 GenelServis.enGB();
                                 string bankaIslSorgu = $@"update `banka_isl` set
                                                           `banka_isl_banka_id`='{cbBankaKasa.SelectedValue}',
-                                                          `banka_isl_tarih`='{dtTarih}',
+                                                          `banka_isl_tarih`='{tarih}',
                                                           `banka_isl_odemesekli`='{cbOdemeSekli.Text}',
                                                           `banka_isl_tip`='{cbTip.Text}',
                                                           `banka_isl_tutar`='{islemtutari}',
@@ -279,7 +275,7 @@ namespace EvneFen
                                                         VALUES
                                                           (
                                                             '{cbBankaKasa.SelectedValue}',
-                                                            '{dtTarih}',
+                                                            '{tarih}',
                                                             'Nakit',
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
@@ -326,7 +322,7 @@ namespace EvneFen
                                                         VALUES
                                                           (
                                                             '{cbBankaKasa.SelectedValue}',
-                                                            '{dtTarih}',
+                                                            '{tarih}',
                                                             '{cbOdemeSekli.Text}',
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
@@ -396,7 +392,7 @@ namespace EvneFen
                                                         VALUES
                                                           (
                                                             '{cbBankaKasa.SelectedValue}',
-                                                            '{dtTarih}',
+                                                            '{tarih}',
                                                             'Nakit',
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
@@ -434,7 +430,7 @@ namespace EvneFen
                                                         VALUES
                                                           (
                                                             '{cbBankaKasa.SelectedValue}',
-                                                            '{dtTarih}',
+                                                            '{tarih}',
                                                             '{cbOdemeSekli.Text}',
                                                             '{cbTip.Text}',
                                                            '{islemtutari}',
@@ -566,8 +562,7 @@ namespace EvneFen
 
         void kasadoldur()
         {
-            DataSet ds = new DataSet();
-            ds = GenelServis.goster("select kasa_id,kasa_ad from kasa where kasa_SubeAdi like '" + GenelServis.KullaniciSubeAdi + "'", false);
+            DataSet ds = GenelServis.goster("select kasa_id,kasa_ad from kasa where kasa_SubeAdi like '" + GenelServis.KullaniciSubeAdi + "'", false);
             cbBankaKasa.DataSource = ds.Tables["tablo"];
             cbBankaKasa.DisplayMember = "kasa_ad";
             cbBankaKasa.ValueMember = "kasa_id";
@@ -578,8 +573,7 @@ namespace EvneFen
         }
         void bankadoldur()
         {
-            DataSet ds = new DataSet();
-            ds = GenelServis.goster("select banka_id,banka_ad from banka where banka_SubeAdi like '" + GenelServis.KullaniciSubeAdi + "'", false);
+            DataSet ds = GenelServis.goster("select banka_id,banka_ad from banka where banka_SubeAdi like '" + GenelServis.KullaniciSubeAdi + "'", false);
             cbBankaKasa.DataSource = ds.Tables["tablo"];
             cbBankaKasa.DisplayMember = "banka_ad";
             cbBankaKasa.ValueMember = "banka_id";
@@ -610,12 +604,12 @@ namespace EvneFen
         {
             if (txtIslemTutari.Text.Contains(","))
             {
-                if (!Char.IsNumber(e.KeyChar) && !(e.KeyChar == 08))
+                if (!Char.IsNumber(e.KeyChar) && !(e.KeyChar == (char)Keys.Back))
                     e.Handled = true;
             }
             else
             {
-                if (!Char.IsNumber(e.KeyChar) && (e.KeyChar != ',') && !(e.KeyChar == 08))
+                if (!Char.IsNumber(e.KeyChar) && (e.KeyChar != ',') && !(e.KeyChar == (char)Keys.Back))
                     e.Handled = true;
             }
         }
