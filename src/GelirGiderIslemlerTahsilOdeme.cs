@@ -64,7 +64,7 @@ namespace EvneFen
             chkKasaIsle.Checked = true;
             // When no row matches (GelirGiderIslemId defaults to 0), the editors keep their
             // designer values, so the amount stays "0,00".
-            DataTable dt = GenelServis.goster(@"SELECT * FROM gelirgider_isl  where gelirgider_isl_id=" + GelirGiderIslemId + "", false).Tables[0];
+            DataTable dt = GenelServis.goster(@"SELECT * FROM gelirgider_isl  where gelirgider_isl_id=" + GelirGiderIslemId, false).Tables[0];
 
             if (dt.Rows.Count > 0)
             {
@@ -85,17 +85,15 @@ namespace EvneFen
         {
             // Input:
             // --- tarih
-            DateTime tarih = Convert.ToDateTime(dtpTarih.Text);
             // The editor text is parsed with the current culture, so it must hold a date. The
             // formatted string is what both movement tables store.
-            string gelirgiderislTarih = GenelServis.tarihFormatla(tarih);
+            string gelirgiderislTarih = GenelServis.tarihFormatla(Convert.ToDateTime(dtpTarih.Text));
 
             // --- tutar
-            double islemTutar = 0;
             // Dots are stripped as thousands separators before parsing, so "1.250,50" becomes
             // "1250,50". Reading that as 1250.5 depends on the culture in effect here using a
             // comma for decimals. This parse runs before the enGB() call below.
-            islemTutar = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
+            double islemTutar = Convert.ToDouble(txtIslemTutari.Text.Replace(".", ""));
             int EklenenId = 0;
             string sqlKomut = "";
 
@@ -150,7 +148,7 @@ namespace EvneFen
                         GenelServis.enGB();
                         // Must follow the insert because it needs EklenenId. This update is what
                         // ties the entry to its cash movement.
-                        sqlKomut = @"update gelirgider_isl set gelirgider_isl_kasa_isl_id = " + EklenenId + " where gelirgider_isl_id = " + GelirGiderIslemId + "";
+                        sqlKomut = @"update gelirgider_isl set gelirgider_isl_kasa_isl_id = " + EklenenId + " where gelirgider_isl_id = " + GelirGiderIslemId;
                         GenelServis.calistir(sqlKomut);
                         GenelServis.trTR();
                     }
@@ -159,7 +157,7 @@ namespace EvneFen
                         GenelServis.enGB();
                         // Unlike the cash insert, this stores the payment type as chosen ('Havale'
                         // or 'Kredi Kartı').
-                        string kasaisleKomut = @"INSERT INTO `banka_isl` (
+                        string bankaisleKomut = @"INSERT INTO `banka_isl` (
                                                           `banka_isl_banka_id`,
                                                           `banka_isl_tarih`,
                                                           `banka_isl_odemesekli`,
@@ -185,13 +183,13 @@ namespace EvneFen
                                                               '" + GelirGiderIslemId + @"'
                                                           );";
 
-                        EklenenId = Convert.ToInt32(GenelServis.calistir(kasaisleKomut));
+                        EklenenId = Convert.ToInt32(GenelServis.calistir(bankaisleKomut));
                         GenelServis.trTR();
 
                         // Gelir Gider Tablosunda eklenen işlemin ID'sini ilgili alana update et
 
                         GenelServis.enGB();
-                        sqlKomut = @"update gelirgider_isl set gelirgider_isl_banka_isl_id = " + EklenenId + " where gelirgider_isl_id = " + GelirGiderIslemId + "";
+                        sqlKomut = @"update gelirgider_isl set gelirgider_isl_banka_isl_id = " + EklenenId + " where gelirgider_isl_id = " + GelirGiderIslemId;
                         GenelServis.calistir(sqlKomut);
                         GenelServis.trTR();
 
@@ -240,14 +238,14 @@ namespace EvneFen
 
                         // Gelir Gider Tablosunda eklenen işlemin ID'sini ilgili alana update et
                         GenelServis.enGB();
-                        sqlKomut = @"update gelirgider_isl set gelirgider_isl_kasa_isl_id = " + EklenenId + " where gelirgider_isl_id = " + GelirGiderIslemId + "";
+                        sqlKomut = @"update gelirgider_isl set gelirgider_isl_kasa_isl_id = " + EklenenId + " where gelirgider_isl_id = " + GelirGiderIslemId;
                         GenelServis.calistir(sqlKomut);
                         GenelServis.trTR();
                     }
                     else if (cbOdemeSekli.Text == "Havale" || cbOdemeSekli.Text == "Kredi Kartı")
                     {
                         GenelServis.enGB();
-                        string kasaisleKomut = @"INSERT INTO `banka_isl` (
+                        string bankaisleKomut = @"INSERT INTO `banka_isl` (
                                                           `banka_isl_banka_id`,
                                                           `banka_isl_tarih`,
                                                           `banka_isl_odemesekli`,
@@ -273,13 +271,13 @@ namespace EvneFen
                                                               '" + GelirGiderIslemId + @"'
                                                           );";
 
-                        EklenenId = Convert.ToInt32(GenelServis.calistir(kasaisleKomut));
+                        EklenenId = Convert.ToInt32(GenelServis.calistir(bankaisleKomut));
                         GenelServis.trTR();
 
 
                         // Gelir Gider Tablosunda eklenen işlemin ID'sini ilgili alana update et
                         GenelServis.enGB();
-                        sqlKomut = @"update gelirgider_isl set gelirgider_isl_banka_isl_id = " + EklenenId + " where gelirgider_isl_id = " + GelirGiderIslemId + "";
+                        sqlKomut = @"update gelirgider_isl set gelirgider_isl_banka_isl_id = " + EklenenId + " where gelirgider_isl_id = " + GelirGiderIslemId;
                         GenelServis.calistir(sqlKomut);
                         GenelServis.trTR();
 
@@ -291,7 +289,7 @@ namespace EvneFen
             // Reached on every path, including when chkKasaIsle is unchecked or the payment type
             // matches no branch. So an entry can be marked 'Ödendi' with no kasa or bank row
             // linked.
-            sqlKomut = @"update gelirgider_isl set gelirgider_isl_durumu = 'Ödendi' where gelirgider_isl_id = " + GelirGiderIslemId + "";
+            sqlKomut = @"update gelirgider_isl set gelirgider_isl_durumu = 'Ödendi' where gelirgider_isl_id = " + GelirGiderIslemId;
             GenelServis.calistir(sqlKomut);
             GenelServis.trTR();
 
@@ -329,8 +327,7 @@ namespace EvneFen
 
         private void kasadoldur()
         {
-            DataSet dsKasa = new DataSet();
-            dsKasa = GenelServis.goster("select kasa_id,kasa_ad from kasa where kasa_SubeAdi like '" + sqlMetin(GenelServis.KullaniciSubeAdi) + "'", false);
+            DataSet dsKasa = GenelServis.goster("select kasa_id,kasa_ad from kasa where kasa_SubeAdi like '" + sqlMetin(GenelServis.KullaniciSubeAdi) + "'", false);
 
             // Relies on goster naming its result table "tablo". Any other name leaves DataSource
             // null.
@@ -346,8 +343,7 @@ namespace EvneFen
         }
         private void bankadoldur()
         {
-            DataSet dsBanka = new DataSet();
-            dsBanka = GenelServis.goster("select banka_id,banka_ad from banka where banka_SubeAdi like '" + sqlMetin(GenelServis.KullaniciSubeAdi) + "'", false);
+            DataSet dsBanka = GenelServis.goster("select banka_id,banka_ad from banka where banka_SubeAdi like '" + sqlMetin(GenelServis.KullaniciSubeAdi) + "'", false);
 
             cbBankaKasa.DataSource = dsBanka.Tables["tablo"];
             cbBankaKasa.DisplayMember = "banka_ad";
