@@ -67,8 +67,8 @@ namespace EvneFen
         private void secilencaribilgileridoldur(string secilenCariIdGelen) 
         { 
             // The id is stored only with its customer row; with none found, ckb keeps the previous customer.
-            string s = "select * from cari_kart where cari_id='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(secilenCariIdGelen) + "'"; 
-            System.Data.DataSet ds = GenelServis.goster(s, false); 
+            string cariSorgu = "select * from cari_kart where cari_id='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(secilenCariIdGelen) + "'"; 
+            System.Data.DataSet ds = GenelServis.goster(cariSorgu, false); 
             // With no matching row, the form fields and the other customer details keep their
             // previous values.
             if (ds.Tables[0].Rows.Count > 0) 
@@ -111,15 +111,15 @@ namespace EvneFen
 
                 // An id of "0" means there is no billing address. The tax office, tax number and
                 // address boxes then keep whatever they showed before.
-                if (ckb.cari_faturaadres_id.ToString() != "0")
+                if (ckb.cari_faturaadres_id != "0")
                 {
-                    txtVergiDairesi.Text = GenelServis.gosterTekSutun("select cari_faturaadres_vdaire from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id.ToString()) + "'", false);
-                    txtVergiNumarasi.Text = GenelServis.gosterTekSutun("select cari_faturaadres_vno from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id.ToString()) + "'", false);
-                    txtFaturaAdres.Text = GenelServis.gosterTekSutun("select cari_faturaadres_adres from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id.ToString()) + "'", false);
+                    txtVergiDairesi.Text = GenelServis.gosterTekSutun("select cari_faturaadres_vdaire from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id) + "'", false);
+                    txtVergiNumarasi.Text = GenelServis.gosterTekSutun("select cari_faturaadres_vno from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id) + "'", false);
+                    txtFaturaAdres.Text = GenelServis.gosterTekSutun("select cari_faturaadres_adres from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id) + "'", false);
                 }
-                if (ckb.cari_sevkadresi_id.ToString() != "0")
+                if (ckb.cari_sevkadresi_id != "0")
                 {
-                    txtSevkAdres.Text = GenelServis.gosterTekSutun("select cari_sevkadres_adres from cari_sevkadres where cari_sevkadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_sevkadresi_id.ToString()) + "'", false);
+                    txtSevkAdres.Text = GenelServis.gosterTekSutun("select cari_sevkadres_adres from cari_sevkadres where cari_sevkadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_sevkadresi_id) + "'", false);
 
                 }
                 // An empty default leaves the current payment method unchanged. Changing it
@@ -166,11 +166,11 @@ namespace EvneFen
                         // A returned id of "0" means nothing was chosen, and the address boxes are
                         // left as they were.
                         ckb.cari_faturaadres_id = frm.secilenfatura_id.ToString();
-                        if (ckb.cari_faturaadres_id.ToString() != "0")
+                        if (ckb.cari_faturaadres_id != "0")
                         {
-                            txtVergiDairesi.Text = GenelServis.gosterTekSutun("select cari_faturaadres_vdaire from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id.ToString()) + "'", false);
-                            txtVergiNumarasi.Text = GenelServis.gosterTekSutun("select cari_faturaadres_vno from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id.ToString()) + "'", false);
-                            txtFaturaAdres.Text = GenelServis.gosterTekSutun("select cari_faturaadres_adres from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id.ToString()) + "'", false);
+                            txtVergiDairesi.Text = GenelServis.gosterTekSutun("select cari_faturaadres_vdaire from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id) + "'", false);
+                            txtVergiNumarasi.Text = GenelServis.gosterTekSutun("select cari_faturaadres_vno from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id) + "'", false);
+                            txtFaturaAdres.Text = GenelServis.gosterTekSutun("select cari_faturaadres_adres from cari_faturaadres where cari_faturaadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_faturaadres_id) + "'", false);
                         }
                     }
                 }
@@ -192,9 +192,9 @@ namespace EvneFen
                     if (dr == System.Windows.Forms.DialogResult.OK)
                     {
                         ckb.cari_sevkadresi_id = frm.secilensevkadres_id.ToString();
-                        if (ckb.cari_sevkadresi_id.ToString() != "0")
+                        if (ckb.cari_sevkadresi_id != "0")
                         {
-                            txtSevkAdres.Text = GenelServis.gosterTekSutun("select cari_sevkadres_adres from cari_sevkadres where cari_sevkadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_sevkadresi_id.ToString()) + "'", false);
+                            txtSevkAdres.Text = GenelServis.gosterTekSutun("select cari_sevkadres_adres from cari_sevkadres where cari_sevkadres_id ='" + MySql.Data.MySqlClient.MySqlHelper.EscapeString(ckb.cari_sevkadresi_id) + "'", false);
                         }
                     }
                 }

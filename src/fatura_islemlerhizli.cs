@@ -55,8 +55,8 @@ namespace EvneFen
                 txtUnvan.Text = ckb.cari_unvan;
                 // Tax office and number come from the invoice address row linked by
                 // cari_faturaadres_id, not from cari_kart itself.
-                ckb.vergidairesi = GenelServis.gosterTekSutun("select cari_faturaadres_vdaire from cari_faturaadres where cari_faturaadres_id ='" + MySqlHelper.EscapeString(ckb.cari_faturaadres_id.ToString()) + "'", false);
-                ckb.vergino = GenelServis.gosterTekSutun("select cari_faturaadres_vno from cari_faturaadres where cari_faturaadres_id ='" + MySqlHelper.EscapeString(ckb.cari_faturaadres_id.ToString()) + "'", false);
+                ckb.vergidairesi = GenelServis.gosterTekSutun("select cari_faturaadres_vdaire from cari_faturaadres where cari_faturaadres_id ='" + MySqlHelper.EscapeString(ckb.cari_faturaadres_id) + "'", false);
+                ckb.vergino = GenelServis.gosterTekSutun("select cari_faturaadres_vno from cari_faturaadres where cari_faturaadres_id ='" + MySqlHelper.EscapeString(ckb.cari_faturaadres_id) + "'", false);
                 // An empty default payment method leaves whatever cmbOdemeSekli already shows
                 // instead of clearing it.
                 if (ckb.cari_varsayilanOdemeSekli != "") cmbOdemeSekli.Text = ckb.cari_varsayilanOdemeSekli;
