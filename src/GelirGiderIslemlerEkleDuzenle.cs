@@ -164,8 +164,8 @@ namespace EvneFen
                 ((Kasalar)Application.OpenForms["Kasalar"]).kasaislemgetir();
             if (Application.OpenForms["Form1"] != null)
             {
-                Form1 yeniform = (Form1)Application.OpenForms["Form1"];
-                yeniform.sonucgetirkasahepsi();
+                Form1 anaForm = (Form1)Application.OpenForms["Form1"];
+                anaForm.sonucgetirkasahepsi();
             }
 
             this.Close();
@@ -488,8 +488,8 @@ namespace EvneFen
                 ((Kasalar)Application.OpenForms["Kasalar"]).kasaislemgetir();
             if (Application.OpenForms["Form1"] != null)
             {
-                Form1 yeniform = (Form1)Application.OpenForms["Form1"];
-                yeniform.sonucgetirkasahepsi();
+                Form1 anaForm = (Form1)Application.OpenForms["Form1"];
+                anaForm.sonucgetirkasahepsi();
             }
 
 
