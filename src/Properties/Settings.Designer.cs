@@ -44,7 +44,7 @@ namespace EvneFen.Properties
             get { return ((bool)(this["LocalMi"])); }
         }
 
-        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Configuration.ApplicationScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("Server=127.0.0.1;Port=3306;Database=evnefen;Uid=evnefen;Pwd=evnefen;CharSet=utf8mb4;SslMode=None;")]
         public string BaglantiCumlesi
         {
